@@ -5,9 +5,9 @@ namespace LiplisEditer.Tests
     public class BuildTests
     {
         [Fact]
-        public void BorderStyleIsBuilt()
+        public void ResourceBitmapsLoad()
         {
-            Assert.Equal(1, (int)Liplis.Control.BorderStyle.Solid);
+            Assert.NotNull(LiplisEditer.Properties.Resources.windows);
         }
     }
 }
