@@ -792,7 +792,7 @@ namespace LiplisEditer.MainSystem
             }
 
             //開発者の操作
-            if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift)
+            if ((ModifierKeys & Keys.Shift) == Keys.Shift)
             {
                 // A false result from either dialog ends the change without touching the text box
                 // or showing the done message.

@@ -6,8 +6,6 @@ using System.Net;
 using LiplisEditer.Msg;
 using Liplis.Utl;
 using LiplisEditer.Properties;
-using LiplisEditer.MainSystem.Views;
-using LiplisEditer.MainSystem.Controlls;
 
 namespace LiplisEditer.MainSystem {
   /**

@@ -1,16 +1,12 @@
 using Ionic.Zip;
 using Liplis.Com;
 using Liplis.Common;
-using Liplis.FileManager;
-using Liplis.Net.Web;
 using Liplis.Utl;
 using Liplis.Web;
-using LiplisEditer.Com;
 using LiplisEditer.Common;
 using LiplisEditer.Control;
 using LiplisEditer.Msg;
 using LiplisEditer.Ser;
-using LiplisEditer.Sys;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

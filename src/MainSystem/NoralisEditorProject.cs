@@ -1,8 +1,6 @@
 using Ionic.Zip;
 using Liplis.Com;
-using Liplis.FileManager;
 using Liplis.Utl;
-using LiplisEditer.Com;
 using LiplisEditer.Common;
 using LiplisEditer.Msg;
 using LiplisEditer.Ser;

@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using Liplis;
 using Liplis.Body;
 using Liplis.Com;
-using Liplis.Serif;
-using Liplis.Ear;
-using Liplis.Eye;
-using Liplis.Eye.Summary;
 using Liplis.Utl;
 
 namespace LiplisEditer.MainSystem
