@@ -567,7 +567,7 @@ namespace LiplisEditer.Control
             this.picCharEditEye3Mouth2.SizeMode = PictureBoxSizeMode.AutoSize;
             // The picture border stays FixedSingle. The existing note ties this choice to how
             // transparent bitmaps appear.
-            this.picCharEditEye3Mouth2.BorderStyle = BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
+            this.picCharEditEye3Mouth2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
             // Each face draws its composed parts in its own Paint handler, because in composed
             // mode no Image holds the result.
             this.picCharEditEye3Mouth2.Paint += picCharEditEye3Mouth2_Paint;
@@ -642,7 +642,7 @@ namespace LiplisEditer.Control
             this.picCharEditEye3Mouth1.TabIndex = 1;
             this.picCharEditEye3Mouth1.TabStop = false;
             this.picCharEditEye3Mouth1.SizeMode = PictureBoxSizeMode.AutoSize;
-            this.picCharEditEye3Mouth1.BorderStyle = BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
+            this.picCharEditEye3Mouth1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
             this.picCharEditEye3Mouth1.Paint += picCharEditEye3Mouth1_Paint;
             // 
             // pnlCharEditEye2Mouth2
@@ -713,7 +713,7 @@ namespace LiplisEditer.Control
             this.picCharEditEye2Mouth2.TabIndex = 1;
             this.picCharEditEye2Mouth2.TabStop = false;
             this.picCharEditEye2Mouth2.SizeMode = PictureBoxSizeMode.AutoSize;
-            this.picCharEditEye2Mouth2.BorderStyle = BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
+            this.picCharEditEye2Mouth2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
             this.picCharEditEye2Mouth2.Paint += picCharEditEye2Mouth2_Paint;
             // 
             // pnlCharEditEye1Mouth2
@@ -784,7 +784,7 @@ namespace LiplisEditer.Control
             this.picCharEditEye1Mouth2.TabIndex = 1;
             this.picCharEditEye1Mouth2.TabStop = false;
             this.picCharEditEye1Mouth2.SizeMode = PictureBoxSizeMode.AutoSize;
-            this.picCharEditEye1Mouth2.BorderStyle = BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
+            this.picCharEditEye1Mouth2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
             this.picCharEditEye1Mouth2.Paint += picCharEditEye1Mouth2_Paint;
             // 
             // pnlCharEditEye2Mouth1
@@ -858,7 +858,7 @@ namespace LiplisEditer.Control
             this.picCharEditEye2Mouth1.TabIndex = 1;
             this.picCharEditEye2Mouth1.TabStop = false;
             this.picCharEditEye2Mouth1.SizeMode = PictureBoxSizeMode.AutoSize;
-            this.picCharEditEye2Mouth1.BorderStyle = BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
+            this.picCharEditEye2Mouth1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
             // 
             // lblCharEditTitle
             // 
@@ -939,7 +939,7 @@ namespace LiplisEditer.Control
             this.picCharEditEye1Mouth1.TabIndex = 1;
             this.picCharEditEye1Mouth1.TabStop = false;
             this.picCharEditEye1Mouth1.SizeMode = PictureBoxSizeMode.AutoSize;
-            this.picCharEditEye1Mouth1.BorderStyle = BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
+            this.picCharEditEye1Mouth1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;//FixedSingle branceでbmp透過変える
             this.picCharEditEye1Mouth1.Paint += picCharEditEye1Mouth1_Paint;
 
             // 
