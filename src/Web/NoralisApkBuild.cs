@@ -31,7 +31,7 @@ namespace LiplisEditer.Web
             try
             {
                 String resJsonStr = Liplis.Web.HttpPost.sendPost(
-                    "https://build.example/Noralis/V30/Api/NoralisSkinFileClear.aspx",
+                    System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisSkinFileClear.aspx",
                     "reqmsg", CreateRequestMessageJson(packageName, keyCode));
 
                 ResNoralisResponse res = JsonConvert.DeserializeObject<ResNoralisResponse>(resJsonStr);
@@ -55,7 +55,7 @@ namespace LiplisEditer.Web
             try
             {
                 String resJsonStr = Liplis.Web.HttpPost.sendPost(
-                    "https://build.example/Noralis/V30/Api/NoralisApkCreate.aspx",
+                    System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisApkCreate.aspx",
                     "reqmsg", CreateRequestMessageJson(packageName, keyCode));
 
                 ResNoralisResponse res = JsonConvert.DeserializeObject<ResNoralisResponse>(resJsonStr);

@@ -20,7 +20,7 @@ namespace LiplisEditer.Web
             try
             {
                 String resJsonStr = Liplis.Web.HttpPost.sendPost(
-                    "https://build.example/Noralis/V30/Api/NoralisGetBuildStatus.aspx",
+                    System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisGetBuildStatus.aspx",
                     "reqmsg", CreateRequestMessageJson(packageName, keyCode));
 
                 // The reply is read as ResNoralisFileStatus, not the common ResNoralisResponse

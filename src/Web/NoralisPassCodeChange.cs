@@ -23,7 +23,7 @@ namespace LiplisEditer.Web
             try
             {
                 String resJsonStr = Liplis.Web.HttpPost.sendPost(
-                    "https://build.example/Noralis/V30/Api/NoralisPassCodeChange.aspx",
+                    System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisPassCodeChange.aspx",
                     "reqmsg", CreatePassCodeChangeRequestMessageJson(packageName, keyCode, passNewCodeStr));
 
                 ResNoralisResponse res = JsonConvert.DeserializeObject<ResNoralisResponse>(resJsonStr);

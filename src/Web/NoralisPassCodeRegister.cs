@@ -23,7 +23,7 @@ namespace LiplisEditer.Web
             try
             {
                 String resJsonStr = Liplis.Web.HttpPost.sendPost(
-                    "https://build.example/Noralis/V30/Api/NoralisPassCodeRegister.aspx",
+                    System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisPassCodeRegister.aspx",
                     "reqmsg", CreateRequestMessageJson(packageName, keyCode));
 
                 // A null reply string from the post makes this return null as well, so a null

@@ -201,7 +201,7 @@ namespace LiplisEditer.Web
 				}
 
 				String resJsonStr = Liplis.Web.HttpPost.DataUpload(
-								"https://build.example/Noralis/V30/Api/NoralisSkinFileUpload.aspx",
+								System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisSkinFileUpload.aspx",
 								archiveFile,
 								"reqmsg", CreateRequestMessageJson(packageName, keyCode));
 

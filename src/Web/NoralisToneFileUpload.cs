@@ -25,7 +25,7 @@ namespace LiplisEditer.Web
             try
             {
                 String resJsonStr = Liplis.Web.HttpPost.DataUpload(
-                    "https://build.example/Noralis/V30/Api/NoralisToneFileUpload.aspx", 
+                    System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisToneFileUpload.aspx", 
                     archiveFile, 
                     "reqmsg", CreateRequestMessageJson(packageName, keyCode));
 

@@ -26,7 +26,7 @@ namespace LiplisEditer.Web
             try
             {
                 String resJsonStr = Liplis.Web.HttpPost.DataUpload(
-                    "https://build.example/Noralis/V30/Api/NoralisWebDeployment.aspx", 
+                    System.Configuration.ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisWebDeployment.aspx", 
                     archiveFile, 
                     "reqmsg", CreateRequestMessageJson(packageName, keyCode));
 
