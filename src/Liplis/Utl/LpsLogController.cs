@@ -1,0 +1,9 @@
+namespace Liplis.Utl
+{
+    /// <summary>
+    /// ログコントローラー
+    /// </summary>
+    public class LpsLogController
+    {
+    }
+}
