@@ -1,7 +1,6 @@
 using Liplis.Body;
 using Liplis.Com;
 using Liplis.Lst;
-using Liplis.Msg;
 using Liplis.Utl;
 using Liplis.Xml;
 using System;

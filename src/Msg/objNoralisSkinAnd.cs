@@ -2,7 +2,6 @@ using System;
 using Liplis;
 using Liplis.Xml;
 using Liplis.Utl;
-using Liplis.Param;
 
 namespace LiplisEditer.Msg
 {

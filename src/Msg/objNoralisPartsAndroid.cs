@@ -1,0 +1,9 @@
+namespace LiplisEditer.Msg
+{
+    /// <summary>
+    /// Android用パーツ情報
+    /// </summary>
+    public class objNoralisPartsAndroid
+    {
+    }
+}
