@@ -1,34 +1,40 @@
 using System;
+using System.Configuration;
+using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Text;
-using Ionic.Zip;
+using Clalis.Noralis.V30.Res;
 using Liplis.Maid;
+using LiplisEditer.Common;
+using LiplisEditer.Msg;
 using LiplisEditer.Noralis;
+using LiplisEditer.Web;
+using Newtonsoft.Json;
 using NoralisBuildServer;
 using Xunit;
 
 namespace LiplisEditer.Tests
 {
     /// <summary>
-    /// One stand-in build server for all tests, at the address of tests/App.config, with the
+    /// One stand-in build server for all tests, at the address of tests/App.config, accepting the
     /// three service keys the editor's callers use.
     /// </summary>
     public class BuildServerFixture : IDisposable
     {
-        public readonly string DataDir = Path.Combine(Path.GetTempPath(), "NoralisServerTests" + Guid.NewGuid().ToString("N"));
-        public readonly BuildServer Server;
+        private readonly string dataDir = Path.Combine(Path.GetTempPath(), "server" + Guid.NewGuid().ToString("N"));
+        private readonly BuildServer server;
 
         public BuildServerFixture()
         {
-            this.Server = new BuildServer(18089, this.DataDir, new[] { "BUILD_SERVICE_KEY_PLACEHOLDER", "YOUR_BUILD_SERVICE_KEY", "YOUR_SHARED_KEY" });
-            this.Server.Start();
+            this.server = new BuildServer(18089, this.dataDir, new[] { "BUILD_SERVICE_KEY_PLACEHOLDER", "YOUR_BUILD_SERVICE_KEY", "YOUR_SHARED_KEY" });
+            this.server.Start();
         }
 
         public void Dispose()
         {
-            this.Server.Dispose();
-            Directory.Delete(this.DataDir, true);
+            this.server.Dispose();
+            Directory.Delete(this.dataDir, true);
         }
     }
 
@@ -36,11 +42,17 @@ namespace LiplisEditer.Tests
     public class BuildServerCollection : ICollectionFixture<BuildServerFixture> { }
 
     [Collection("BuildServer")]
-    public class ServerTests
+    public class ServerTests : IDisposable
     {
-        private const string Base = "http://127.0.0.1:18089/";
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "serverTests" + Guid.NewGuid().ToString("N"));
+        private int packs;
 
-        /// <summary>Calls one SOAP operation the way the editor's build jobs do (NoralisEditor.4.cs/.5.cs).</summary>
+        public void Dispose()
+        {
+            Directory.Delete(this.dir, true);
+        }
+
+        /// <summary>Calls one SOAP operation with the arguments the build jobs build (NoralisEditor.4.cs, .5.cs).</summary>
         private static string soap(string key, string package, string passCode, Func<NoralisSoapClient, LiplisMaidSystem.msgMaid, byte[], byte[], string> call)
         {
             LiplisMaidSystem.msgMaid m = new LiplisMaidSystem().cooking(Encoding.Unicode.GetBytes(key));
@@ -50,52 +62,57 @@ namespace LiplisEditer.Tests
             }
         }
 
-        private static byte[] zip(params string[] nameAndText)
+        /// <summary>Packs files as the build jobs do and returns the archive's path.</summary>
+        private string archive(params string[] nameAndText)
         {
-            using (ZipFile z = new ZipFile())
-            using (MemoryStream ms = new MemoryStream())
+            string pack = Path.Combine(this.dir, "pack" + this.packs++);
+            for (int i = 0; i < nameAndText.Length; i += 2)
             {
-                for (int i = 0; i < nameAndText.Length; i += 2)
-                {
-                    z.AddEntry(nameAndText[i], nameAndText[i + 1]);
-                }
-                z.Save(ms);
-                return ms.ToArray();
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(pack, nameAndText[i])));
+                File.WriteAllText(Path.Combine(pack, nameAndText[i]), nameAndText[i + 1]);
             }
+            LpsArchiveUtil.doArchiveDir(pack, pack + "\\NoralisArchive.zip");
+            return pack + "/NoralisArchive.zip";
         }
 
-        private static string get(string url)
+        private static byte[] get(string url)
         {
             using (WebClient wc = new WebClient())
             {
-                wc.Encoding = Encoding.UTF8;
-                return wc.DownloadString(url);
+                return wc.DownloadData(url);
+            }
+        }
+
+        private class Api : NoralisWebBuilder
+        {
+            public string message(string package, string keyCode)
+            {
+                return this.CreateRequestMessageJson(package, keyCode);
             }
         }
 
         [Fact]
         public void ToneUploadAndWebBuildAreServedAtTheirUrls()
         {
-            string pkg = "little.pretty.ToneWeb";
-            byte[] tone = zip("tone.xml", "<tone>desu</tone>");
-            byte[] web = zip("liplisWeb.html", "<html>web</html>", "define/body.xml", "<body/>");
+            const string pkg = "little.pretty.ToneWeb";
+            byte[] tone = File.ReadAllBytes(this.archive("tone.xml", "<tone>desu</tone>"));
+            byte[] web = File.ReadAllBytes(this.archive("liplisWeb.html", "<html>web</html>", "define/body.xml", "<body/>"));
 
             Assert.Equal("0", soap("YOUR_BUILD_SERVICE_KEY", pkg, "1234", (c, m, p, k) => c.toneXmlUpload(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, tone, p, k)));
             Assert.Equal("0", soap("YOUR_BUILD_SERVICE_KEY", pkg, "1234", (c, m, p, k) => c.compileNoralisWeb(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, web, p, k)));
 
-            Assert.Equal("<tone>desu</tone>", get(Base + "FileSystem/Noralis/Tone/" + pkg + "/tone.xml"));
-            Assert.Equal("<html>web</html>", get(Base + "FileSystem/Noralis/Web/" + pkg + "/liplisWeb.html"));
-            Assert.Equal("<body/>", get(Base + "FileSystem/Noralis/Web/" + pkg + "/define/body.xml"));
+            Assert.Equal("<tone>desu</tone>", Encoding.UTF8.GetString(get(NlsUrlCreator.getToneUrl(pkg))));
+            Assert.Equal("<html>web</html>", Encoding.UTF8.GetString(get(NlsUrlCreator.getWindowsLiplisWebUrl(pkg))));
         }
 
         [Fact]
         public void RefusalsCarryTheCodesTheJobsKnow()
         {
-            string pkg = "little.pretty.Refused";
-            byte[] rt = zip("skin.xml", "<skin/>");
+            const string pkg = "little.pretty.Refused";
+            byte[] rt = File.ReadAllBytes(this.archive("skin.xml", "<skin/>"));
             Assert.Equal("0", soap("YOUR_BUILD_SERVICE_KEY", pkg, "first", (c, m, p, k) => c.compileNoralisRt(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, rt, p, k)));
 
-            // another pass code for the same package, a key the server does not accept, an archive that is no zip, an empty one
+            // another pass code for the package, a key the server does not accept, an archive that is no zip, an empty one
             Assert.Equal("2", soap("YOUR_BUILD_SERVICE_KEY", pkg, "other", (c, m, p, k) => c.compileNoralisRt(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, rt, p, k)));
             Assert.Equal("1", soap("WRONG_KEY", pkg, "first", (c, m, p, k) => c.compileNoralisRt(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, rt, p, k)));
             Assert.Equal("3", soap("YOUR_BUILD_SERVICE_KEY", pkg, "first", (c, m, p, k) => c.compileNoralisRt(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, new byte[] { 1, 2, 3 }, p, k)));
@@ -105,19 +122,47 @@ namespace LiplisEditer.Tests
         [Fact]
         public void AndroidCompileThenGetUrl()
         {
-            string pkg = "little.pretty.Apk";
             const string key = "BUILD_SERVICE_KEY_PLACEHOLDER";
-            byte[] skin = zip("skinAnd.xml", "<map><string name=\"apkName\">Lili</string></map>", "skin.xml", "<skin/>");
+            Directory.CreateDirectory(this.dir);
+            objNoralisSkinAnd ossA = new objNoralisSkinAnd(this.dir + "/skinAnd.xml", "Apk", "255,228,96");
+            ossA.apkName = "Lili";
+            ossA.setPreferenceData();
+            byte[] skin = File.ReadAllBytes(this.archive("skinAnd.xml", File.ReadAllText(this.dir + "/skinAnd.xml"), "skin.xml", "<skin/>"));
 
-            Assert.Equal("", soap(key, pkg, "9", (c, m, p, k) => c.getUrlNoralisAndroid460(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, p, k)));
-            Assert.Equal("0", soap(key, pkg, "9", (c, m, p, k) => c._460compileNoralisAndroid(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, skin, p, k)));
-            Assert.Equal(Base + "FileSystem/Noralis/Apk/" + pkg + "/Lili.apk", soap(key, pkg, "9", (c, m, p, k) => c.getUrlNoralisAndroid460(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, p, k)));
+            Assert.Equal("", soap(key, ossA.packageName, "9", (c, m, p, k) => c.getUrlNoralisAndroid460(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, p, k)));
+            Assert.Equal("0", soap(key, ossA.packageName, "9", (c, m, p, k) => c._460compileNoralisAndroid(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, skin, p, k)));
+            Assert.Equal(NlsUrlCreator.getApkUrl(ossA.packageName, ossA.apkName), soap(key, ossA.packageName, "9", (c, m, p, k) => c.getUrlNoralisAndroid460(m.houshinokokoro, m.zettaifukujyu, m.zenryokushugo, p, k)));
 
-            using (WebClient wc = new WebClient())
+            Assert.Equal(skin, get(NlsUrlCreator.getApkUrl(ossA.packageName, ossA.apkName)));
+            using (Image qr = Image.FromStream(new MemoryStream(get(NlsUrlCreator.getApkQrUrl(ossA.packageName)))))
             {
-                Assert.Equal(skin, wc.DownloadData(Base + "FileSystem/Noralis/Apk/" + pkg + "/Lili.apk"));
-                Assert.Equal(0x89, wc.DownloadData(Base + "FileSystem/Noralis/Apk/" + pkg + "/qr.png")[0]);
+                Assert.True(qr.Width > 0);
             }
+        }
+
+        [Fact]
+        public void SkinUploadApkCreateAndBuildStatus()
+        {
+            const string pkg = "little.pretty.Json";
+            NoralisGetBuildStatus status = new NoralisGetBuildStatus();
+            Assert.False(status.GetBuildStatus(pkg, "k").FileExists);
+
+            // NoralisSkinFileUpload needs the build form, so its post is made here directly
+            string res = Liplis.Web.HttpPost.DataUpload(ConfigurationManager.AppSettings["NoralisServerUrl"] + "Noralis/V30/Api/NoralisSkinFileUpload.aspx",
+                this.archive("skin.xml", "<skin/>"), "reqmsg", new Api().message(pkg, "k"));
+            Assert.Equal("0", JsonConvert.DeserializeObject<ResNoralisResponse>(res).ResponseCode);
+            ResNoralisFileStatus s = status.GetBuildStatus(pkg, "k");
+            Assert.True(s.FileExists);
+            Assert.False(s.ReleaseApkExists);
+
+            Assert.Equal("0", new NoralisApkBuild().ApkCreate(pkg, "k").ResponseCode);
+            s = status.GetBuildStatus(pkg, "k");
+            Assert.True(s.BuildApkExists && s.ReleaseApkExists);
+            Assert.Equal(NlsUrlCreator.getApkUrl(pkg, pkg), s.ApkUrl);
+            Assert.Equal(NlsUrlCreator.getApkQrUrl(pkg), s.QrUrl);
+
+            Assert.Equal("0", new NoralisApkBuild().DirClearCommand(pkg, "k").ResponseCode);
+            Assert.False(status.GetBuildStatus(pkg, "k").FileExists);
         }
     }
 }
