@@ -5,8 +5,8 @@ export MONO_IOMAP=all
 
 # Programs the editor starts with Process.Start: EXPLORER.EXE is looked up in PATH,
 # Liplis.exe in the application folder.
-export PATH="$PWD/stubs/Host/bin:$PATH"
-cp stubs/Host/bin/Liplis.exe src/bin/Debug/net48/
+export PATH="$PWD/stubs/Host/commands:$PATH"
+cp stubs/Host/commands/Liplis.exe src/bin/Debug/net48/
 
 # The stand-in build server at the address of src/App.config, unless one already listens there.
 if ! (exec 3<>/dev/tcp/127.0.0.1/8089) 2>/dev/null; then
