@@ -1,6 +1,4 @@
 using LiplisEditer;
-using LiplisEditer.Setting;
-using LiplisSkin;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
