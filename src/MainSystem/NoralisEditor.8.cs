@@ -656,14 +656,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.amazementPList, this.obl.amazementPList.Count + 1, "amazement_p");
 		}
-		private void btnBodyXmlDelAmazementP_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyAmazementP_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("amazement_p", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「びっくり＋」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyAmazementP_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelAmazementP_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
@@ -677,14 +677,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.amazementMList, this.obl.amazementMList.Count + 1, "amazement_m");
 		}
-		private void btnBodyXmlDelAmazementM_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyAmazementM_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("amazement_m", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「びっくり－」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyAmazementM_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelAmazementM_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
@@ -698,14 +698,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.ragePList, this.obl.ragePList.Count + 1, "rage_p");
 		}
-		private void btnBodyXmlDelRageP_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyRageP_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("rage_p", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「怒り」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyRageP_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelRageP_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
@@ -719,14 +719,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.rageMList, this.obl.rageMList.Count + 1, "rage_m");
 		}
-		private void btnBodyXmlDelRageM_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyRageM_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("rage_m", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「呆れ」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyRageM_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelRageM_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
@@ -740,14 +740,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.interestPList, this.obl.interestPList.Count + 1, "interest_p");
 		}
-		private void btnBodyXmlDelInterestP_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyInterestP_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("interest_p", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「気になる」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyInterestP_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelInterestP_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
@@ -761,14 +761,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.interestMList, this.obl.interestMList.Count + 1, "interest_m");
 		}
-		private void btnBodyXmlDelInterestM_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyInterestM_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("interest_m", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「無関心」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyInterestM_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelInterestM_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
@@ -782,14 +782,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.respectPList, this.obl.respectPList.Count + 1, "respect_p");
 		}
-		private void btnBodyXmlDelRespectP_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyRespectP_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("respect_p", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「尊敬」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyRespectP_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelRespectP_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
@@ -803,14 +803,14 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.respectMList, this.obl.respectMList.Count + 1, "respect_m");
 		}
-		private void btnBodyXmlDelRespectM_Click(object sender, EventArgs e)
+		private void btnBodyXmlCopyRespectM_Click(object sender, EventArgs e)
 		{
 			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
 			{
 				this.copyTargetBodyDefine("respect_m", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「軽蔑」の定義を対象の感情にコピーします。"));
 			}
 		}
-		private void btnBodyXmlCopyRespectM_Click(object sender, EventArgs e)
+		private void btnBodyXmlDelRespectM_Click(object sender, EventArgs e)
 		{
 			using (frmDialog frmDialog = new frmDialog())
 			{
