@@ -824,8 +824,152 @@ namespace LiplisEditer.MainSystem
 		{
 			this.addTab(this.obl.calmlyPList, this.obl.calmlyPList.Count + 1, "calmly_p");
 		}
+		private void btnBodyXmlCopyCalmlyP_Click(object sender, EventArgs e)
+		{
+			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
+			{
+				this.copyTargetBodyDefine("calmly_p", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「冷静」の定義を対象の感情にコピーします。"));
+			}
+		}
 		private void btnBodyXmlDelCalmlyP_Click(object sender, EventArgs e)
 		{
+			using (frmDialog frmDialog = new frmDialog())
+			{
+				if (frmDialog.popMessage("NoralisEditor", "「冷静」の定義を全てを削除します。よろしいでしょうか？") == DialogResult.OK)
+				{
+					this.delTargetBodyDefine(this.dgvBodyXmlCalmlyP, this.flpBodyXmlCalmlyP, this.nodeBodyCalmlyP, this.obl.calmlyPList, "冷静");
+				}
+			}
+		}
+		private void btnBodyXmlAddCalmlyM_Click(object sender, EventArgs e)
+		{
+			this.addTab(this.obl.calmlyMList, this.obl.calmlyMList.Count + 1, "calmly_m");
+		}
+		private void btnBodyXmlCopyCalmlyM_Click(object sender, EventArgs e)
+		{
+			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
+			{
+				this.copyTargetBodyDefine("calmly_m", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「焦り」の定義を対象の感情にコピーします。"));
+			}
+		}
+		private void btnBodyXmlDelCalmlyM_Click(object sender, EventArgs e)
+		{
+			using (frmDialog frmDialog = new frmDialog())
+			{
+				if (frmDialog.popMessage("NoralisEditor", "「焦り」の定義を全てを削除します。よろしいでしょうか？") == DialogResult.OK)
+				{
+					this.delTargetBodyDefine(this.dgvBodyXmlCalmlyM, this.flpBodyXmlCalmlyM, this.nodeBodyCalmlyM, this.obl.calmlyMList, "焦り");
+				}
+			}
+		}
+		private void btnBodyXmlAddProudP_Click(object sender, EventArgs e)
+		{
+			this.addTab(this.obl.proudPList, this.obl.proudPList.Count + 1, "proud_p");
+		}
+		private void btnBodyXmlCopyProudP_Click(object sender, EventArgs e)
+		{
+			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
+			{
+				this.copyTargetBodyDefine("proud_p", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「誇り」の定義を対象の感情にコピーします。"));
+			}
+		}
+		private void btnBodyXmlDelProudP_Click(object sender, EventArgs e)
+		{
+			using (frmDialog frmDialog = new frmDialog())
+			{
+				if (frmDialog.popMessage("NoralisEditor", "「誇り」の定義を全てを削除します。よろしいでしょうか？") == DialogResult.OK)
+				{
+					this.delTargetBodyDefine(this.dgvBodyXmlProudP, this.flpBodyXmlProudP, this.nodeBodyProudP, this.obl.proudPList, "誇り");
+				}
+			}
+		}
+		private void btnBodyXmlAddProudM_Click(object sender, EventArgs e)
+		{
+			this.addTab(this.obl.proudMList, this.obl.proudMList.Count + 1, "proud_m");
+		}
+		private void btnBodyXmlCopyProudM_Click(object sender, EventArgs e)
+		{
+			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
+			{
+				this.copyTargetBodyDefine("proud_m", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「恥じらい」の定義を対象の感情にコピーします。"));
+			}
+		}
+		private void btnBodyXmlDelProudM_Click(object sender, EventArgs e)
+		{
+			using (frmDialog frmDialog = new frmDialog())
+			{
+				if (frmDialog.popMessage("NoralisEditor", "「恥じらい」の定義を全てを削除します。よろしいでしょうか？") == DialogResult.OK)
+				{
+					this.delTargetBodyDefine(this.dgvBodyXmlProudM, this.flpBodyXmlProudM, this.nodeBodyProudM, this.obl.proudMList, "恥じらい");
+				}
+			}
+		}
+		private void btnBodyXmlAddBatteryHi_Click(object sender, EventArgs e)
+		{
+			this.addTab(this.obl.batteryHiList, this.obl.batteryHiList.Count + 1, "battery_hi");
+		}
+		private void btnBodyXmlCopyBatteryHi_Click(object sender, EventArgs e)
+		{
+			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
+			{
+				this.copyTargetBodyDefine("battery_hi", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「バッテリー残量 高」の定義を対象の感情にコピーします。"));
+			}
+		}
+		private void btnBodyXmlDelBatteryHi_Click(object sender, EventArgs e)
+		{
+			using (frmDialog frmDialog = new frmDialog())
+			{
+				if (frmDialog.popMessage("NoralisEditor", "「バッテリー残量 高」の定義を全てを削除します。よろしいでしょうか？") == DialogResult.OK)
+				{
+					this.delTargetBodyDefine(this.dgvBodyXmlBatteryHi, this.flpBodyXmlBatteryHi, this.nodeBodyBatteryHi, this.obl.batteryHiList, "バッテリー残量 高");
+				}
+			}
+		}
+		private void btnBodyXmlAddBatteryMid_Click(object sender, EventArgs e)
+		{
+			this.addTab(this.obl.batteryMidList, this.obl.batteryMidList.Count + 1, "battery_mid");
+		}
+		private void btnBodyXmlCopyBatteryMid_Click(object sender, EventArgs e)
+		{
+			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
+			{
+				this.copyTargetBodyDefine("battery_mid", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「バッテリー残量 中」の定義を対象の感情にコピーします。"));
+			}
+		}
+		private void btnBodyXmlDelBatteryMid_Click(object sender, EventArgs e)
+		{
+			using (frmDialog frmDialog = new frmDialog())
+			{
+				if (frmDialog.popMessage("NoralisEditor", "「バッテリー残量 中」の定義を全てを削除します。よろしいでしょうか？") == DialogResult.OK)
+				{
+					this.delTargetBodyDefine(this.dgvBodyXmlBatteryMid, this.flpBodyXmlBatteryMid, this.nodeBodyBatteryMid, this.obl.batteryMidList, "バッテリー残量 中");
+				}
+			}
+		}
+		private void btnBodyXmlAddBatteryLow_Click(object sender, EventArgs e)
+		{
+			this.addTab(this.obl.batteryLowList, this.obl.batteryLowList.Count + 1, "battery_low");
+		}
+		private void btnBodyXmlCopyBatteryLow_Click(object sender, EventArgs e)
+		{
+			using (frmDialogBodyDefineCopy frmDialogBodyDefineCopy = new frmDialogBodyDefineCopy(0))
+			{
+				this.copyTargetBodyDefine("battery_low", frmDialogBodyDefineCopy.popMessage("NoralisEditor", "「バッテリー残量 低」の定義を対象の感情にコピーします。"));
+			}
+		}
+		private void btnBodyXmlDelBatteryLow_Click(object sender, EventArgs e)
+		{
+			using (frmDialog frmDialog = new frmDialog())
+			{
+				if (frmDialog.popMessage("NoralisEditor", "「バッテリー残量 低」の定義を全てを削除します。よろしいでしょうか？") == DialogResult.OK)
+				{
+					this.delTargetBodyDefine(this.dgvBodyXmlBatteryLow, this.flpBodyXmlBatteryLow, this.nodeBodyBatteryLow, this.obl.batteryLowList, "バッテリー残量 低");
+				}
+			}
+		}
+		private void btnBodyXmlAddSleep_Click(object sender, EventArgs e)
+		{
+			this.addTabSleep(this.obl.sitdownList, this.obl.sitdownList.Count + 1, "sleep");
 		}
 	}
 }
