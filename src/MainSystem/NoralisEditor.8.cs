@@ -309,7 +309,7 @@ namespace LiplisEditer.MainSystem
 				this.setDgv(this.dgvBodyXmlNormal, this.flpBodyXmlNormal, this.nodeBodyNormal, this.obl.normalList, "ノーマル", "normal");
 				return;
 			case "joy_p":
-				this.setDgv(this.dgvBodyXmlJoyP, this.flpBodyXmlJoyP, this.nodeBodyJoyP, this.obl.joyPList, "うれしい", "normal");
+				this.setDgv(this.dgvBodyXmlJoyP, this.flpBodyXmlJoyP, this.nodeBodyJoyP, this.obl.joyPList, "うれしい", "joy_p");
 				return;
 			case "joy_m":
 				this.setDgv(this.dgvBodyXmlJoyM, this.flpBodyXmlJoyM, this.nodeBodyJoyM, this.obl.joyMList, "かなしい", "joy_m");

@@ -597,9 +597,8 @@ namespace LiplisEditer.MainSystem{
                 //ビューにロードした内容を反映
                 setDgv(this.dgvBodyXmlNormal, this.flpBodyXmlNormal, this.nodeBodyNormal, this.obl.normalList, "ノーマル", "normal");
                 // Each emotion binds its own grid, panel and node to one list from obl, together
-                // with its label and key. Note that joyP uses the key "normal" here rather than
-                // its own key.
-                setDgv(this.dgvBodyXmlJoyP, this.flpBodyXmlJoyP, this.nodeBodyJoyP, this.obl.joyPList, "うれしい", "normal");                
+                // with its label and key.
+                setDgv(this.dgvBodyXmlJoyP, this.flpBodyXmlJoyP, this.nodeBodyJoyP, this.obl.joyPList, "うれしい", "joy_p");                
                 setDgv(this.dgvBodyXmlJoyM, this.flpBodyXmlJoyM,this.nodeBodyJoyM, this.obl.joyMList, "かなしい", "joy_m");               
                 setDgv(this.dgvBodyXmlAdmirationP, this.flpBodyXmlAdmirationP, this.nodeBodyAdmirationP, this.obl.admirationPList, "好き", "admiration_p"); 
                 setDgv(this.dgvBodyXmlAdmirationM, this.flpBodyXmlAdmirationM,this.nodeBodyAdmirationM, this.obl.admirationMList, "嫌い", "admiration_m");               
