@@ -80,11 +80,13 @@ namespace LiplisEditer.MainSystem
             String str = "";
             foreach (DataGridViewRow dvr in this.dvgToucth.Rows)
             {
+                // The grid's empty new-row line is not a chosen line.
+                if (dvr.IsNewRow) continue;
                 str += getChatName((String)dvr.Cells[0].Value) + ",";
             }
             if (str.Length > 0)
             {
-                str = str.Substring(0, str.Length - 2);
+                str = str.Substring(0, str.Length - 1);
             }
             this.olt.chatList[this.idx] = str;
             this.olt.saveSettings();
