@@ -170,6 +170,10 @@ namespace Liplis.Control
                 return;
             }
             Rectangle rect = this.GetTabRect(e.Index);
+            if (e.Index == this.SelectedIndex)
+            {
+                e.Graphics.FillRectangle(SystemBrushes.Window, rect);
+            }
             TextRenderer.DrawText(e.Graphics, this.TabPages[e.Index].Text, this.Font, rect, this.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
             TextRenderer.DrawText(e.Graphics, "×", this.Font, getCloseRect(rect), this.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }
