@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Liplis.Body;
 using Liplis.Lst;
-using Liplis.Msg;
 using Liplis.Com;
 using Liplis.Utl;
 using Liplis.Control;
