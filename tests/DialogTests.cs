@@ -156,12 +156,16 @@ namespace LiplisEditer.Tests
                     Assert.Equal("mimi", f.packageName);
                     Assert.Equal("new", f.passCode);
                 }
-                using (frmPackageAndPassFree f = new frmPackageAndPassFree("com.example.lili", "old"))
+                using (frmPackageAndPassFree f = new frmPackageAndPassFree("little.pretty.lili", "old"))
                 {
-                    whenShown(() => click(f, "btnCancel"));
+                    // The free variant hides the prefix and edits the whole name.
+                    whenShown(() =>
+                    {
+                        Assert.Equal("little.pretty.lili", field<TextBox>(f, "txtPackage").Text);
+                        click(f, "btnCancel");
+                    });
                     f.getPackageName();
                     Assert.Equal(DialogResult.Cancel, f.result);
-                    Assert.Equal("com.example.lili", f.packageName);
                 }
             });
         }

@@ -27,21 +27,29 @@ namespace LiplisEditer.MainSystem
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        /// <param name="packageName">今のパッケージ名。接頭辞が付いていれば外して表示する。</param>
+        /// <param name="packageName">今のパッケージ名</param>
         /// <param name="passCode">今のパスコード</param>
         public frmPackageAndPass(String packageName, String passCode)
         {
             InitializeComponent();
-            // The stored name carries the prefix shown in textBox1 (e.g. "little.pretty.abc"),
-            // so only the part after it goes into the input box.
-            if (packageName != null && packageName.StartsWith(this.textBox1.Text))
-            {
-                packageName = packageName.Substring(this.textBox1.Text.Length);
-            }
             this.txtPackage.Text = packageName;
             this.txtPass.Text = passCode;
             this.packageName = packageName;
             this.passCode = passCode;
+        }
+
+        /// <summary>
+        /// 接頭辞(textBox1)を表示する場合は、入力欄には接頭辞に続く部分だけを出す
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            // The stored name carries the prefix (e.g. "little.pretty.abc"); the free variant
+            // hides textBox1 and edits the whole name.
+            if (this.textBox1.Visible && this.txtPackage.Text.StartsWith(this.textBox1.Text))
+            {
+                this.txtPackage.Text = this.txtPackage.Text.Substring(this.textBox1.Text.Length);
+            }
+            base.OnLoad(e);
         }
 
         /// <summary>
