@@ -395,6 +395,7 @@ namespace LiplisEditer.MainSystem {
             this.tsbBuildAndroid460.Name = "tsbBuildAndroid460";
             this.tsbBuildAndroid460.Size = new System.Drawing.Size(174, 22);
             this.tsbBuildAndroid460.Text = "Liplis Android 4.6.0";
+            this.tsbBuildAndroid460.Click += new System.EventHandler(this.stmiBuildAndroid460_Click);
 
             //
             // tsbBuildWindows
