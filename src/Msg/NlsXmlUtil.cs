@@ -5,7 +5,7 @@ using System.Xml;
 namespace LiplisEditer.Msg
 {
     /// <summary>
-    /// プロジェクトのXMLファイル（version、chat、tone、touch）の読み書き
+    /// プロジェクトのXMLファイル（version、chat、tone、touch、work）の読み書き
     /// </summary>
     internal static class NlsXmlUtil
     {
