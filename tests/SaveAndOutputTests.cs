@@ -63,8 +63,6 @@ namespace LiplisEditer.Tests
                 using (Bitmap b = new Bitmap(4, 4)) { b.Save(png); }
                 using (NoralisEditor editor = openEditor(newProject("Lili")))
                 {
-                    // 作業用パーツの一覧はワーク側のローダーが読む(それが入るまでは空で用意する)
-                    editor.owBdy = editor.owMou = editor.owEye = editor.owEmo = new objNoralisWork();
                     click(editor, "btnBodyXmlAddBatteryHi_Click");
                     TabPage page = field<CusCtlTabXLpsEdit>(editor, "tab").SelectedTab;
                     // 6つの顔に画像ファイルをドロップする(ファイル選択ダイアログは操作できない)

@@ -17,21 +17,6 @@ namespace LiplisEditer.Tests
     /// </summary>
     public class WorkTests
     {
-        /// <summary>The open forms, copied: under Mono, closing a modal form changes Application.OpenForms.</summary>
-        private static List<Form> forms()
-        {
-            return Application.OpenForms.Cast<Form>().ToList();
-        }
-
-        /// <summary>answerDialogs over the copied list (the shared one throws under Mono once a dialog closes).</summary>
-        private static Timer answer(DialogResult result)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => { foreach (Form f in forms()) { if (f.Modal) f.DialogResult = result; } };
-            timer.Start();
-            return timer;
-        }
-
         /// <summary>Drops files on a work tab's panel as the user would.</summary>
         private static void drop(NoralisEditor editor, string flp, params string[] files)
         {
@@ -62,7 +47,7 @@ namespace LiplisEditer.Tests
                 string[] img = images();
                 using (NoralisEditor editor = openEditor(file))
                 {
-                    Timer ok = answer(DialogResult.OK);
+                    Timer ok = answerDialogs(DialogResult.OK);
                     drop(editor, "flpWorkEyeXml", img[0], img[2], img[1]);
                     ok.Stop();
                 }
@@ -92,7 +77,7 @@ namespace LiplisEditer.Tests
                 {
                     drop(editor, "flpWorkMouthXml", images()[0]);
                     Assert.Single(editor.owMou.nameList);
-                    Timer ok = answer(DialogResult.OK);
+                    Timer ok = answerDialogs(DialogResult.OK);
                     click(editor, "tspWorkMouthAllDel_Click");
                     ok.Stop();
                 }
@@ -118,7 +103,7 @@ namespace LiplisEditer.Tests
                     dgv.Rows[1].Selected = true;
                     whenShown(() =>
                     {
-                        foreach (Form f in forms())
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                         {
                             if (f is frmDialogImputMatrix)
                             {
