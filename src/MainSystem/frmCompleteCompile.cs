@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using LiplisEditer.Common;
 
 namespace LiplisEditer.MainSystem
 {
@@ -31,8 +32,7 @@ namespace LiplisEditer.MainSystem
         private void lnkApkUrl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.lnkApkUrl.LinkVisited = true;
-            // The link text is the APK URL, so starting it opens it in the default browser.
-            System.Diagnostics.Process.Start(this.lnkApkUrl.Text);
+            LpsLiplisEditorUtil.callBrowser(this.lnkApkUrl.Text);
         }
     }
 }
