@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -28,11 +29,7 @@ namespace LiplisEditer.Tests
         private static void fill(NoralisEditor editor)
         {
             objNoralisProject p = editor.noralisProject;
-            using (Bitmap b = new Bitmap(4, 4))
-            using (FileStream fs = new FileStream(p.projectSavePathBdy + "\\b.png", FileMode.Create))
-            {
-                b.Save(fs, ImageFormat.Png);
-            }
+            png(p.projectSavePathBdy + "\\b.png");
             foreach (string part in ((Dictionary<PictureBox, string>)call(editor, "getPartsPicList")).Values)
             {
                 File.Copy(p.projectSavePathBdy + "\\b.png", p.projectSavePathPts + "\\" + part);
@@ -55,6 +52,15 @@ namespace LiplisEditer.Tests
             field<TextBox>(editor, "txtSkinIntro").Text = "はじめまして";
             field<TextBox>(editor, "txtSkinVer").Text = "1.0";
             field<ComboBox>(editor, "cboSkinFont").Text = "IPAGothic";
+        }
+
+        private static void png(string path)
+        {
+            using (Bitmap b = new Bitmap(4, 4))
+            using (FileStream fs = new FileStream(path, FileMode.Create))
+            {
+                b.Save(fs, ImageFormat.Png);
+            }
         }
 
         private static void addTone(NoralisEditor editor)
@@ -84,7 +90,7 @@ namespace LiplisEditer.Tests
         {
             sta(() =>
             {
-                System.Windows.Forms.Timer ok = answerDialogs(DialogResult.OK);
+                Timer ok = answerDialogs(DialogResult.OK);
                 using (NoralisEditor editor = openEditor(newProject("Win")))
                 {
                     objNoralisProject p = editor.noralisProject;
@@ -111,7 +117,7 @@ namespace LiplisEditer.Tests
         {
             sta(() =>
             {
-                System.Windows.Forms.Timer ok = answerDialogs(DialogResult.OK);
+                Timer ok = answerDialogs(DialogResult.OK);
                 using (NoralisEditor editor = openEditor(newProject("Web")))
                 {
                     fill(editor);
@@ -127,11 +133,39 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
+        public void QrCodeNodeShowsTheBuiltApkLinkWhichOpensWithoutEscapingTheDialog()
+        {
+            sta(() =>
+            {
+                using (NoralisEditor editor = openEditor(newProject("Qr")))
+                {
+                    editor.noralisProject.apkUrl = NlsUrlCreator.getApkUrl(editor.ossA.packageName, editor.ossA.apkName);
+                    png(editor.noralisProject.projectSavePathWrk + "\\qr.png");
+                    string shown = null;
+                    Exception error = null;
+                    Timer ok = null;
+                    whenShown(() =>
+                    {
+                        LinkLabel link = field<LinkLabel>(Application.OpenForms.OfType<frmCompleteCompile>().Single(), "lnkApkUrl");
+                        shown = link.Text;
+                        ok = answerDialogs(DialogResult.OK);
+                        try { call(link.Parent, "lnkApkUrl_LinkClicked", link, new LinkLabelLinkClickedEventArgs(link.Links[0])); }
+                        catch (Exception e) { error = e; }
+                    });
+                    call(editor, "openQr");
+                    ok.Stop();
+                    Assert.Equal(editor.noralisProject.apkUrl, shown);
+                    Assert.Null(error);
+                }
+            });
+        }
+
+        [Fact]
         public void ToneUploadIsServedAndAnotherPassCodeIsRefused()
         {
             sta(() =>
             {
-                System.Windows.Forms.Timer ok = answerDialogs(DialogResult.OK);
+                Timer ok = answerDialogs(DialogResult.OK);
                 using (NoralisEditor editor = openEditor(newProject("Tone")))
                 {
                     addTone(editor);
