@@ -185,7 +185,7 @@ namespace LiplisEditer.MainSystem
         ///<param name="e">イベント引数</param>
         private void stmiOutputWindowsDir_Click(object sender, EventArgs e)
         {
-            Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePath + "\\Rel\\");
+            Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePathRel);
         }
 
         /// <summary>Android Apkダウンロード(メニューバー)</summary>
@@ -201,7 +201,7 @@ namespace LiplisEditer.MainSystem
         ///<param name="e">イベント引数</param>
         private void stmiOutputLiplisWeb_Click(object sender, EventArgs e)
         {
-            this.btnOpenWebDir_Click(sender, e);
+            Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePathWeb);
         }
 
         #endregion
