@@ -613,6 +613,15 @@ namespace LiplisEditer.MainSystem
 					case "proud_m":
 						this.addTab(this.obl.proudMList, int.Parse(array[2]) - 1);
 						return;
+					case "battery_hi":
+						this.addTab(this.obl.batteryHiList, int.Parse(array[2]) - 1);
+						return;
+					case "battery_mid":
+						this.addTab(this.obl.batteryMidList, int.Parse(array[2]) - 1);
+						return;
+					case "battery_low":
+						this.addTab(this.obl.batteryLowList, int.Parse(array[2]) - 1);
+						return;
 					}
 				}
 			}
