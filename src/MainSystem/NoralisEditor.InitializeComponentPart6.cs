@@ -1322,6 +1322,8 @@ namespace LiplisEditer.MainSystem
             // chkBuildWindows
             //
             this.chkBuildWindows.AutoSize = true;
+            this.chkBuildWindows.Checked = true;
+            this.chkBuildWindows.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkBuildWindows.Location = new System.Drawing.Point(6, 40);
             this.chkBuildWindows.Name = "chkBuildWindows";
             this.chkBuildWindows.Size = new System.Drawing.Size(153, 16);
@@ -1333,6 +1335,8 @@ namespace LiplisEditer.MainSystem
             // chkBuildAndroid
             //
             this.chkBuildAndroid.AutoSize = true;
+            this.chkBuildAndroid.Checked = true;
+            this.chkBuildAndroid.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkBuildAndroid.Location = new System.Drawing.Point(6, 18);
             this.chkBuildAndroid.Name = "chkBuildAndroid";
             this.chkBuildAndroid.Size = new System.Drawing.Size(153, 16);
