@@ -135,7 +135,7 @@ namespace LiplisEditer.MainSystem{
                 //指定パスが存在しなかったら作成する。
                 LpsPathController.checkDir(dirName);
                 //指定パスが存在していないか確認。
-                if (!System.IO.Directory.Exists(dirName))
+                if (!System.IO.Directory.Exists(dirName + "\\" + projectName))
                 {
                     using (frmDialog dialog = new frmDialog())
                     {
