@@ -9,6 +9,7 @@ using LiplisEditer.MainSystem;
 using LiplisEditer.MainSystem.Draft;
 using LiplisEditer.Msg;
 using Xunit;
+using static LiplisEditer.Tests.EditorHarness;
 
 namespace LiplisEditer.Tests
 {
@@ -18,36 +19,7 @@ namespace LiplisEditer.Tests
     /// </summary>
     public class DialogTests
     {
-        /// <summary>Runs a test body on an STA thread and rethrows what it threw.</summary>
-        private static void sta(Action body)
-        {
-            Exception error = null;
-            Thread t = new Thread(() =>
-            {
-                try { body(); }
-                catch (Exception e) { error = e; }
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) throw new Exception("UI thread failed", error);
-        }
-
-        /// <summary>Runs act once, from inside the modal loop of the next dialog shown.</summary>
-        private static void whenShown(Action act)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) => { timer.Stop(); act(); };
-            timer.Start();
-        }
-
-        private static T field<T>(object o, string name)
-        {
-            Type t = o.GetType();
-            while (t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic) == null) t = t.BaseType;
-            return (T)t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
+        /// <summary>Presses a dialog's button (the harness's click fires a handler of the main form).</summary>
         private static void click(object form, string button)
         {
             field<Button>(form, button).PerformClick();
