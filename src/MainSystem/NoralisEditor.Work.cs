@@ -211,14 +211,6 @@ namespace LiplisEditer.MainSystem
             }
         }
 
-        /// <summary>
-        /// ファイルのドロップだけを受け付ける
-        /// </summary>
-        private void workDragEnter(DragEventArgs e)
-        {
-            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
-        }
-
         private void tsbWorkBodyXmlAdd_Click(object sender, EventArgs e)
         {
             this.addWork(this.dgvWorkBodyXml, this.owBdy, this.selectWorkFiles(), this.loadProjectWorkBody);
@@ -255,19 +247,19 @@ namespace LiplisEditer.MainSystem
 
         private void flpWorkBodyXml_DragEnter(object sender, DragEventArgs e)
         {
-            this.workDragEnter(e);
+            this.picDragEnter(sender, e);
         }
         private void flpWorkEyeXml_DragEnter(object sender, DragEventArgs e)
         {
-            this.workDragEnter(e);
+            this.picDragEnter(sender, e);
         }
         private void flpWorkMouthXml_DragEnter(object sender, DragEventArgs e)
         {
-            this.workDragEnter(e);
+            this.picDragEnter(sender, e);
         }
         private void flpWorkEmoXml_DragEnter(object sender, DragEventArgs e)
         {
-            this.workDragEnter(e);
+            this.picDragEnter(sender, e);
         }
 
         private void tsbWorkBodyAllDel_Click(object sender, EventArgs e)
