@@ -17,9 +17,8 @@ namespace LiplisEditer.Tests
     public class BodyJobTests
     {
         /// <summary>
-        /// A one-colour work image added to a work list at a position. It is written where File.Exists
-        /// looks and where new Bitmap(path) looks: one file on Windows, two names under Mono, whose
-        /// MONO_IOMAP does not reach GDI+.
+        /// A one-colour work image added to a work list at a position, written into the Wrk folder as
+        /// the add-work handler copies it there.
         /// </summary>
         private static void work(NoralisEditor editor, objNoralisWork ow, string name, Color c, int w, int h, int x, int y)
         {
@@ -28,7 +27,6 @@ namespace LiplisEditer.Tests
             {
                 using (Graphics g = Graphics.FromImage(b)) { g.Clear(c); }
                 using (FileStream fs = new FileStream(path, FileMode.Create)) { b.Save(fs, ImageFormat.Png); }
-                b.Save(path, ImageFormat.Png);
             }
             ow.nameList.Add(name);
             ow.pathList.Add(name);
@@ -60,7 +58,7 @@ namespace LiplisEditer.Tests
                         });
                         result = f.getImage();
                     }
-                    using (Bitmap face = new Bitmap(result))
+                    using (Bitmap face = (Bitmap)Liplis.Com.LpsLiplisUtil.createImage(result))
                     {
                         Assert.Equal(new Size(40, 40), face.Size);
                         Assert.Equal(Color.Blue.ToArgb(), face.GetPixel(1, 1).ToArgb());

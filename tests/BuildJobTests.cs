@@ -107,6 +107,7 @@ namespace LiplisEditer.Tests
                     Assert.Equal(File.ReadAllText(p.projectSavePathXmlBody), File.ReadAllText(p.projectSavePathRelDefineBody));
                     Assert.True(File.Exists(p.projectSavePathRelBody + "\\b.png"));
                     Assert.True(File.Exists(p.projectSavePathRelWindow + "\\ico_char.png"));
+                    Assert.True(File.Exists(p.projectSavePathRelWindow + "\\btn.png"));
                 }
                 ok.Stop();
             });

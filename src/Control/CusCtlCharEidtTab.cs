@@ -1400,7 +1400,7 @@ namespace LiplisEditer.Control
             // Clearing happens before composed mode is set, so faces that were loaded from files
             // lose their images.
             crearPictureAll();
-            objA.mouth1 = new Bitmap(main.noralisProject.projectSavePathWrk + "\\" + path);
+            objA.mouth1 = (Bitmap)LpsLiplisUtil.createImage(main.noralisProject.projectSavePathWrk + "\\" + path);
             // mouth1 and mouth2 share a single offset pair. Whichever mouth was picked last
             // decides where both mouths are drawn.
             objA.mouthLocationX = main.owMou.xList[mouIdx];
@@ -1425,7 +1425,7 @@ namespace LiplisEditer.Control
                 }
             }
             crearPictureAll();
-            objA.mouth2 = new Bitmap(main.noralisProject.projectSavePathWrk + "\\" + path);
+            objA.mouth2 = (Bitmap)LpsLiplisUtil.createImage(main.noralisProject.projectSavePathWrk + "\\" + path);
             objA.mouthLocationX = main.owMou.xList[mouIdx];
             objA.mouthLocationY = main.owMou.yList[mouIdx];
             this.Refresh();
@@ -1446,7 +1446,7 @@ namespace LiplisEditer.Control
                 }
             }
             crearPictureAll();
-            objA.eye1 = new Bitmap(main.noralisProject.projectSavePathWrk + "\\" + path);
+            objA.eye1 = (Bitmap)LpsLiplisUtil.createImage(main.noralisProject.projectSavePathWrk + "\\" + path);
             // All three eyes share a single offset pair, so the last eye picked positions every
             // eye.
             objA.eyeLocationX = main.owEye.xList[eyeIdx];
@@ -1468,7 +1468,7 @@ namespace LiplisEditer.Control
                 }
             }
             crearPictureAll();
-            objA.eye2 = new Bitmap(main.noralisProject.projectSavePathWrk + "\\" + path);
+            objA.eye2 = (Bitmap)LpsLiplisUtil.createImage(main.noralisProject.projectSavePathWrk + "\\" + path);
             objA.eyeLocationX = main.owEye.xList[eyeIdx];
             objA.eyeLocationY = main.owEye.yList[eyeIdx];
             this.Refresh();
@@ -1488,7 +1488,7 @@ namespace LiplisEditer.Control
                 }
             }
             crearPictureAll();
-            objA.eye3 = new Bitmap(main.noralisProject.projectSavePathWrk + "\\" + path);
+            objA.eye3 = (Bitmap)LpsLiplisUtil.createImage(main.noralisProject.projectSavePathWrk + "\\" + path);
             objA.eyeLocationX = main.owEye.xList[eyeIdx];
             objA.eyeLocationY = main.owEye.yList[eyeIdx];
             this.Refresh();
@@ -1508,7 +1508,7 @@ namespace LiplisEditer.Control
                 }
             }
             crearPictureAll();
-            objA.emotion = new Bitmap(main.noralisProject.projectSavePathWrk + "\\" + path);
+            objA.emotion = (Bitmap)LpsLiplisUtil.createImage(main.noralisProject.projectSavePathWrk + "\\" + path);
             objA.emotionLocationX = main.owEmo.xList[emoIdx];
             objA.emotionLocationY = main.owEmo.yList[emoIdx];
             this.Refresh();
@@ -1532,7 +1532,7 @@ namespace LiplisEditer.Control
                 }
             }
             crearPictureAll();
-            objA.pic = new Bitmap(main.noralisProject.projectSavePathWrk + "\\" + path);
+            objA.pic = (Bitmap)LpsLiplisUtil.createImage(main.noralisProject.projectSavePathWrk + "\\" + path);
             picCharEditEye1Mouth1.SizeMode = PictureBoxSizeMode.Normal;//選択の度にsetPictureModeOriginするためNomal->AutoSizeを行うと画像がサイズに合わせて自動調節される
             picCharEditEye1Mouth2.SizeMode = PictureBoxSizeMode.Normal;
             picCharEditEye2Mouth1.SizeMode = PictureBoxSizeMode.Normal;
@@ -1871,7 +1871,7 @@ namespace LiplisEditer.Control
                     }
                 }
                 // An existing file with this name is overwritten.
-                add.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
+                LpsLiplisUtil.saveImage(add, fileName);
             }
             
         }

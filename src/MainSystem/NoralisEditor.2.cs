@@ -49,7 +49,7 @@ namespace LiplisEditer.MainSystem
                     }
                     // The button image is written into the project's parts folder first, so the
                     // parts copy below carries it into the skin's window folder.
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\btn.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\btn.png");
                     updateAndCheckF(frmAndroidBuild, "ビルド開始", 3);
                     if (updateAndCheckF(frmAndroidBuild, "パッケージ領域作成", 5) == true)
                     {
@@ -253,7 +253,7 @@ namespace LiplisEditer.MainSystem
                     }
                     // A button image is saved as battery_non.png in the parts folder, so it ends
                     // up in drawable-nodpi with the other images.
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
 
                     updateAndCheckF(frmAndroidBuild, "ビルド開始", 3);
 
@@ -551,7 +551,7 @@ namespace LiplisEditer.MainSystem
                     }
                     // As in the other Android build, the button image goes into drawable-nodpi as
                     // battery_non.png.
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
 
                     updateAndCheckF(frmAndroidBuild, "ビルド開始", 3);
 

@@ -53,7 +53,7 @@ namespace LiplisEditer.MainSystem
 
                     // The bundled battery image is written into the parts folder before that
                     // folder is copied, so it is included in every archive.
-                    LiplisEditer.Properties.Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    Liplis.Com.LpsLiplisUtil.saveImage(LiplisEditer.Properties.Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
 
                     // The result of this call is not checked, so a cancel here takes effect at the
                     // next checkpoint.
@@ -311,7 +311,7 @@ namespace LiplisEditer.MainSystem
 
                     // The battery image is saved into the parts folder before that folder is
                     // copied, so it ends up in the archive.
-                    LiplisEditer.Properties.Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    Liplis.Com.LpsLiplisUtil.saveImage(LiplisEditer.Properties.Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
 
                     updateAndCheckF(frmAB, "ビルド開始", 3);
                     //パッケージング領域の初期化
@@ -555,7 +555,7 @@ namespace LiplisEditer.MainSystem
 
                     // The battery image goes into the parts folder before that folder is copied,
                     // so the archive always includes it.
-                    LiplisEditer.Properties.Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    Liplis.Com.LpsLiplisUtil.saveImage(LiplisEditer.Properties.Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
 
                     updateAndCheckF(frmAB, "ビルド開始", 3);
                     //パッケージング領域の初期化

@@ -61,7 +61,7 @@ namespace LiplisEditer.MainSystem
                     if (updateAndCheckF(fAndroidBuild, "ビルド開始", 0)) return false;
                     // Writing battery_non.png into the parts folder before the copy step is what
                     // puts it in the package.
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
                     updateAndCheckF(fAndroidBuild, "ビルド開始", 3);
                     #region パッケージディレクトリ生成
                     if (updateAndCheckF(fAndroidBuild, "パッケージ領域作成", 5)) return false;
@@ -294,7 +294,7 @@ namespace LiplisEditer.MainSystem
                     }
                     #endregion
                     if (updateAndCheckF(fAndroidBuild, "ビルド開始", 0)) return false;
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
                     updateAndCheckF(fAndroidBuild, "ビルド開始", 3);
                     #region パッケージディレクトリ生成
                     if (updateAndCheckF(fAndroidBuild, "パッケージ領域作成", 5)) return false;

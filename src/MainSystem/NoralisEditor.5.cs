@@ -60,7 +60,7 @@ namespace LiplisEditer.MainSystem
                     // The placeholder battery image is written into the project's parts folder
                     // before that folder is copied into the package, so it ends up under window in
                     // the archive and also stays in the project.
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
                     // This one call ignores the stop result, so a stop request at this point is
                     // only acted on at the next check (5%).
                     updateAndCheckF(fab, "ビルド開始", 3);
@@ -270,7 +270,7 @@ namespace LiplisEditer.MainSystem
                     #region *ビルド開始*
 
                     if (updateAndCheckF(fab, "ビルド開始", 0)) return false;
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
                     updateAndCheckF(fab, "ビルド開始", 3);
                     #endregion
                     #region *パッケージ領域作成と確認*
@@ -299,9 +299,9 @@ namespace LiplisEditer.MainSystem
                     addInfomation("パーツファイルコピー");
                     // The web build adds three built-in panel images to the window folder; the RT
                     // build does not include them.
-                    Resources.logListPanel.Save(appTmpFolder + "\\window\\logListPanel.png");
-                    Resources.operationPanel.Save(appTmpFolder + "\\window\\operationPanel.png");
-                    Resources.settingPanel.Save(appTmpFolder + "\\window\\settingPanel.png");
+                    LpsLiplisUtil.saveImage(Resources.logListPanel, appTmpFolder + "\\window\\logListPanel.png");
+                    LpsLiplisUtil.saveImage(Resources.operationPanel, appTmpFolder + "\\window\\operationPanel.png");
+                    LpsLiplisUtil.saveImage(Resources.settingPanel, appTmpFolder + "\\window\\settingPanel.png");
                     LpsPathController.checkDir(appTmpFolder + "\\define");
                     if (updateAndCheckF(fab, "ビルド中", 22)) return false;
                     addInfomation("デファインフォルダ作成コピー");
@@ -474,7 +474,7 @@ namespace LiplisEditer.MainSystem
                     if (updateAndCheckF(fab, "ビルド開始", 0)) return false;
                     // The battery image is saved here too, although only tone.xml is packed, so
                     // this step only changes the parts folder.
-                    Resources.btn.Save(noralisProject.projectSavePathPts + "\\battery_non.png");
+                    LpsLiplisUtil.saveImage(Resources.btn, noralisProject.projectSavePathPts + "\\battery_non.png");
                     updateAndCheckF(fab, "ビルド開始", 3);
                     #endregion
                     #region *パッケージ領域作成と確認*

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 
@@ -111,11 +110,7 @@ namespace LiplisEditer.MainSystem
                     LpsLiplisUtil.DeleteFile(path);
                     return;
                 }
-                // Image.Save(パス)はMONO_IOMAPが効かないので、ストリームに書く
-                using (FileStream fs = new FileStream(path, FileMode.Create))
-                {
-                    pic.Image.Save(fs, ImageFormat.Png);
-                }
+                LpsLiplisUtil.saveImage(pic.Image, path);
                 pic.Tag = path;
             }
             catch

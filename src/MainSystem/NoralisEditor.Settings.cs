@@ -857,7 +857,7 @@ namespace LiplisEditer.MainSystem
                 //ビルド出力先のディレクトリが存在しない場合を検知し、作成する
 
                 //Liplis本体レポジトリのディレクトリ構造に合わせる
-                Properties.Resources.btn.Save(this.noralisProject.projectSavePathPts + @"\btn.png");
+                LpsLiplisUtil.saveImage(Properties.Resources.btn, this.noralisProject.projectSavePathPts + @"\btn.png");
 
                 // The Rel folders are created first, so the deletions and copies below have
                 // somewhere to work.
@@ -969,7 +969,7 @@ namespace LiplisEditer.MainSystem
                 //ビルド出力先のディレクトリが存在しない場合を検知し、作成する
 
                 //Liplis本体レポジトリのディレクトリ構造に合わせる
-                Properties.Resources.btn.Save(this.noralisProject.projectSavePathPts + @"\btn.png");
+                LpsLiplisUtil.saveImage(Properties.Resources.btn, this.noralisProject.projectSavePathPts + @"\btn.png");
 
                 LpsPathController.checkDir(this.noralisProject.projectSavePathRelRoot);
                 LpsPathController.checkDir(this.noralisProject.projectSavePathRelBody);

@@ -143,7 +143,7 @@ namespace LiplisEditer.MainSystem
                                          objA.emotion.Width ,   objA.emotion.Height );
                         }
                     }
-					PicSave.Save( savePath , System.Drawing.Imaging.ImageFormat.Png );
+					LpsLiplisUtil.saveImage( PicSave , savePath );
 				}
 			}
 			catch{}
@@ -231,7 +231,7 @@ namespace LiplisEditer.MainSystem
 			}
 			// The thumbnail gets its own Bitmap instance, so it and the layer do not share one
 			// image.
-			this.objA.pic = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.objA.pic = (Bitmap)LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			// Bodies larger than 300 in either dimension are zoomed in the preview. Smaller ones
 			// are drawn at their real size.
 			if ( objA.pic.Width > 300 || objA.pic.Height > 300 )
@@ -242,7 +242,7 @@ namespace LiplisEditer.MainSystem
 			{
 				this.picSummary.SizeMode = PictureBoxSizeMode.Normal;
 			}
-			this.picBody.Image = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.picBody.Image = LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			// The preview is resized to the body so the part offsets line up with the saved
 			// output.
 			this.picSummary.Size = this.objA.pic.Size;
@@ -270,7 +270,7 @@ namespace LiplisEditer.MainSystem
 				}
 				return;
 			}
-			this.objA.eye1 = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.objA.eye1 = (Bitmap)LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			if ( objA.eye1.Width > 300 || objA.eye1.Height > 300 )
 			{
 				this.picEye.SizeMode = PictureBoxSizeMode.Zoom;
@@ -283,7 +283,7 @@ namespace LiplisEditer.MainSystem
 			// at its own origin.
 			this.objA.eyeLocationX = main.owEye.xList[ index ];
 			this.objA.eyeLocationY = main.owEye.yList[ index ];
-			this.picEye.Image = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.picEye.Image = LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			this.Refresh();
 		}
 
@@ -308,7 +308,7 @@ namespace LiplisEditer.MainSystem
 				}
 				return;
 			}
-			this.objA.mouth1 = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.objA.mouth1 = (Bitmap)LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			if ( objA.mouth1.Width > 300 || objA.mouth1.Height > 300 )
 			{
 				this.picMouth.SizeMode = PictureBoxSizeMode.Zoom;
@@ -319,7 +319,7 @@ namespace LiplisEditer.MainSystem
 			}
 			this.objA.mouthLocationX = main.owMou.xList[ index ];
 			this.objA.mouthLocationY = main.owMou.yList[ index ];
-			this.picMouth.Image = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.picMouth.Image = LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			this.Refresh();
 		}
 
@@ -348,7 +348,7 @@ namespace LiplisEditer.MainSystem
 				}
 				return;
 			}
-			this.objA.emotion = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.objA.emotion = (Bitmap)LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			if ( objA.emotion.Width > 300 || objA.emotion.Height > 300 )
 			{
 				this.picEmotion.SizeMode = PictureBoxSizeMode.Zoom;
@@ -359,7 +359,7 @@ namespace LiplisEditer.MainSystem
 			}
 			this.objA.emotionLocationX = main.owEmo.xList[ index ];
 			this.objA.emotionLocationY = main.owEmo.yList[ index ];
-			this.picEmotion.Image = new Bitmap( main.noralisProject.projectSavePathWrk + @"\" + path );
+			this.picEmotion.Image = LpsLiplisUtil.createImage( main.noralisProject.projectSavePathWrk + @"\" + path );
 			this.Refresh();
 		}
 

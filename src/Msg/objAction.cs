@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Liplis.Com;
 
 namespace LiplisEditer.Msg
 {
@@ -62,13 +63,13 @@ namespace LiplisEditer.Msg
                 // the failing one and all after it stay null, and enable becomes false. The
                 // positions, mode, chat and direction are assigned first, so they are kept either
                 // way.
-                pic = new Bitmap(picPath);
-                eye1 = new Bitmap(eye1Path);
-                eye2 = new Bitmap(eye2Path);
-                eye3 = new Bitmap(eye3Path);
-                mouth1 = new Bitmap(mouth1Path);
-                mouth2 = new Bitmap(mouth2Path);
-                emotion = new Bitmap(emotionPath);
+                pic = (Bitmap)LpsLiplisUtil.createImage(picPath);
+                eye1 = (Bitmap)LpsLiplisUtil.createImage(eye1Path);
+                eye2 = (Bitmap)LpsLiplisUtil.createImage(eye2Path);
+                eye3 = (Bitmap)LpsLiplisUtil.createImage(eye3Path);
+                mouth1 = (Bitmap)LpsLiplisUtil.createImage(mouth1Path);
+                mouth2 = (Bitmap)LpsLiplisUtil.createImage(mouth2Path);
+                emotion = (Bitmap)LpsLiplisUtil.createImage(emotionPath);
             }
             catch
             {

@@ -89,7 +89,7 @@ namespace LiplisEditer.Web
 
 				// The battery image is written into the parts folder before that folder is copied,
 				// so it ends up inside the archive.
-				Resources.btn.Save(this.noralisProject.projectSavePathPts + "\\battery_non.png");
+				LpsLiplisUtil.saveImage(Resources.btn, this.noralisProject.projectSavePathPts + "\\battery_non.png");
 
 				f.updateAndCheckF("アーカイブ作成開始", 5);
 

@@ -146,6 +146,17 @@ namespace Liplis.Com
             }
         }
 
+        /// <summary>
+        /// 画像をPNGで保存する(Image.Save(パス)はMONO_IOMAPが効かないので、ストリームに書く)
+        /// </summary>
+        public static void saveImage(Image img, string path)
+        {
+            using (FileStream fs = new FileStream(path, FileMode.Create))
+            {
+                img.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
         public static bool isImage(string path)
         {
             try
