@@ -87,7 +87,7 @@ namespace LiplisEditer.Control
                         this.savePicture(this.picCharEditEye1Mouth1, this.ob.bodyDir + "\\" + this.ob.body11, 1);
                     }
                 }
-                // Reloading makes the saved file the baseline of all six faces.
+                // 読み直して、保存したファイルを6つの顔の基準にする
                 this.setBodyPanel();
                 return true;
             }

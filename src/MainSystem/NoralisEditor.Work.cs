@@ -106,7 +106,7 @@ namespace LiplisEditer.MainSystem
             for (int i = 0; i < ow.nameList.Count; i++)
             {
                 string path = this.noralisProject.projectSavePathWrk + "\\" + ow.pathList[i];
-                // The row's Tag holds the image file; saveOw copies it into the work folder.
+                // 行のTagに画像ファイルを持たせる(saveOwが作業フォルダにコピーする)
                 dgv.Rows[dgv.Rows.Add(new object[] { ow.nameList[i], ow.xList[i], ow.yList[i] })].Tag = path;
                 CusCtlWorkPanel panel = new CusCtlWorkPanel(ow.nameList[i], path, ow.xList[i], ow.yList[i]);
                 flp.Controls.Add(panel);

@@ -44,7 +44,7 @@ namespace LiplisEditer.MainSystem
 
         private void txt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace are allowed.
+            // 数字とバックスペースだけ受け付ける
             if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\b')
             {
                 e.Handled = true;

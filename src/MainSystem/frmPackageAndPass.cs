@@ -43,8 +43,7 @@ namespace LiplisEditer.MainSystem
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
-            // The stored name carries the prefix (e.g. "little.pretty.abc"); the free variant
-            // hides textBox1 and edits the whole name.
+            // 保存名は接頭辞付き(例 "little.pretty.abc")。フリー版はtextBox1を隠し、名前全体を編集する
             if (this.textBox1.Visible && this.txtPackage.Text.StartsWith(this.textBox1.Text))
             {
                 this.txtPackage.Text = this.txtPackage.Text.Substring(this.textBox1.Text.Length);

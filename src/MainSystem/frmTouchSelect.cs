@@ -80,7 +80,7 @@ namespace LiplisEditer.MainSystem
             String str = "";
             foreach (DataGridViewRow dvr in this.dvgToucth.Rows)
             {
-                // The grid's empty new-row line is not a chosen line.
+                // 新規行(空行)は選んだセリフではない
                 if (dvr.IsNewRow) continue;
                 str += getChatName((String)dvr.Cells[0].Value) + ",";
             }

@@ -21,7 +21,7 @@ namespace Liplis.Control
         /// </summary>
         public CusCtlCurveBorderDrawPanel()
         {
-            // The whole panel is repainted on resize, so the curve follows the new size.
+            // サイズ変更時は全体を再描画し、曲線を新しいサイズに合わせる
             this.SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
         }
 
@@ -88,8 +88,7 @@ namespace Liplis.Control
             {
                 return;
             }
-            // The pen is centred on the path, so the path is inset by half the width to keep the
-            // whole line inside the panel.
+            // ペンは線の中心で描くので、太さの半分だけ内側に寄せて線全体をパネル内に収める
             int half = this.borderWidth / 2;
             Rectangle rect = new Rectangle(half, half, this.ClientSize.Width - 1 - half * 2, this.ClientSize.Height - 1 - half * 2);
             using (GraphicsPath path = createCurvePath(rect, this.radiusTopLeft, this.radiusTopRight, this.radiusBottomRight, this.radiusBottomLeft))
@@ -144,7 +143,7 @@ namespace Liplis.Control
             }
             else
             {
-                // With radius 0, (x, y) is the corner itself, and the figure turns there squarely.
+                // 半径0なら(x, y)が角そのもので、そこで直角に曲がる
                 path.AddLine(x, y, x, y);
             }
         }

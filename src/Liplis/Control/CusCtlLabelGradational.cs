@@ -50,7 +50,7 @@ namespace Liplis.Control
         /// </summary>
         protected override void OnPaintBackground(PaintEventArgs e)
         {
-            // A gradient brush cannot be made for an empty rectangle.
+            // 幅か高さが0の矩形にはグラデーションのブラシを作れない
             if (this.ClientRectangle.Width == 0 || this.ClientRectangle.Height == 0)
             {
                 return;
