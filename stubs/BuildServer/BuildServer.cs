@@ -3,7 +3,7 @@
 // and does what can be done here: it checks the request key fields and the pass code of each
 // package, checks and stores each upload per package, unpacks tone, RT and Web uploads under
 // FileSystem/Noralis/ and serves them by GET. It builds no APK: the uploaded skin archive is kept
-// as the package's APK, with a blank placeholder PNG as its QR image.
+// as the package's APK, with the QR code of its address as its QR image.
 //
 // Start: mono BuildServer.exe <port> <data folder> <accepted service key>...
 using System;
@@ -18,6 +18,7 @@ using System.Threading;
 using System.Xml.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using QRCoder;
 
 namespace NoralisBuildServer
 {
@@ -43,8 +44,6 @@ namespace NoralisBuildServer
 
     public class BuildServer : IDisposable
     {
-        private static readonly byte[] blankPng = Convert.FromBase64String(
-            "iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC");
         private readonly HttpListener listener = new HttpListener();
         private readonly string dataDir;
         private readonly List<byte[]> keys;
@@ -330,7 +329,7 @@ namespace NoralisBuildServer
 
         /// <summary>
         /// No APK build here: the skin archive is kept as &lt;apkName&gt;.apk (apkName from the
-        /// archive's skinAnd.xml, else the package name) beside a blank qr.png.
+        /// archive's skinAnd.xml, else the package name) beside qr.png, the QR code of its address.
         /// </summary>
         private string createApk(string package, byte[] skin)
         {
@@ -350,7 +349,11 @@ namespace NoralisBuildServer
             deleteDir(dir);
             Directory.CreateDirectory(dir);
             File.WriteAllBytes(Path.Combine(dir, apkName + ".apk"), skin);
-            File.WriteAllBytes(Path.Combine(dir, "qr.png"), blankPng);
+            string apkUrl = this.BaseUrl + "FileSystem/Noralis/Apk/" + package + "/" + apkName + ".apk";
+            using (QRCodeData qr = QRCodeGenerator.GenerateQrCode(apkUrl, QRCodeGenerator.ECCLevel.Q))
+            {
+                File.WriteAllBytes(Path.Combine(dir, "qr.png"), new PngByteQRCode(qr).GetGraphic(5));
+            }
             return "0";
         }
 
