@@ -176,6 +176,16 @@ namespace LiplisEditer.Tests
                     DataGridViewRow row = field<DataGridView>(editor, "dvgToucth").Rows[0];
                     Assert.Equal(new object[] { "撫で", "頭", "5", "10", "20", "150", "60", "くすぐったいよ" }, row.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                     Assert.Equal("touch1", editor.olt.chatList[0]);
+
+                    // セリフを全部消してOKすると、その行のセリフは空になる
+                    whenShown(() =>
+                    {
+                        Form f = Application.OpenForms.OfType<frmTouchSelect>().First();
+                        field<DataGridView>(f, "dvgToucth").Rows.RemoveAt(0);
+                        field<Button>(f, "btnOk").PerformClick();
+                    });
+                    call(editor, "dvgToucth_CellContentClick", row.DataGridView, new DataGridViewCellEventArgs(7, 0));
+                    Assert.Equal("", editor.olt.chatList[0]);
                 }
             });
         }

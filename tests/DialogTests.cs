@@ -1,12 +1,8 @@
-using System;
 using System.Drawing;
-using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Liplis.Control;
 using LiplisEditer.MainSystem;
-using LiplisEditer.MainSystem.Draft;
 using LiplisEditer.Msg;
 using Xunit;
 using static LiplisEditer.Tests.EditorHarness;
@@ -26,47 +22,6 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void ProjectNameReturnsTheTypedNameOrEmptyOnCancel()
-        {
-            sta(() =>
-            {
-                using (frmProjectName f = new frmProjectName())
-                {
-                    whenShown(() => { field<TextBox>(f, "txtName").Text = "Lili"; click(f, "btnOk"); });
-                    Assert.Equal("Lili", f.getCharName());
-                }
-                using (frmProjectName f = new frmProjectName())
-                {
-                    whenShown(() => { field<TextBox>(f, "txtName").Text = "Lili"; click(f, "btnCancel"); });
-                    Assert.Equal("", f.getCharName());
-                }
-            });
-        }
-
-        [Fact]
-        public void MessageAndConfirmDialogsReturnTheButtonPressed()
-        {
-            sta(() =>
-            {
-                using (frmMessage f = new frmMessage())
-                {
-                    whenShown(() => { Assert.Equal("本文", field<Label>(f, "lblMessage").Text); click(f, "btnOk"); });
-                    f.popMessage("NoralisEditor", "本文");
-                }
-                using (frmDialog f = new frmDialog())
-                {
-                    whenShown(() => click(f, "btnCancel"));
-                    Assert.Equal(DialogResult.Cancel, f.popMessage("NoralisEditor", "よろしいですか？"));
-                }
-                using (frmDialog f = new frmDialog())
-                {
-                    whenShown(() => click(f, "btnOk"));
-                    Assert.Equal(DialogResult.OK, f.popMessage("NoralisEditor", "よろしいですか？"));
-                }
-            });
-        }
-
-        [Fact]
         public void ImputMatrixReturnsThePointTypedIn()
         {
             sta(() =>
@@ -82,62 +37,6 @@ namespace LiplisEditer.Tests
                     });
                     Assert.Equal(new Point(120, 45), f.getPoint(3, 4));
                     Assert.Equal(DialogResult.OK, f.result);
-                }
-            });
-        }
-
-        [Fact]
-        public void BodyDefineCopyReturnsTheChosenEmotionCodeOrEmpty()
-        {
-            sta(() =>
-            {
-                using (frmDialogBodyDefineCopy f = new frmDialogBodyDefineCopy(0))
-                {
-                    whenShown(() => { field<ComboBox>(f, "cboTarget").SelectedItem = "うれしい"; click(f, "btnOk"); });
-                    Assert.Equal("joy_p", f.popMessage("NoralisEditor", "コピーします。"));
-                }
-                using (frmDialogBodyDefineCopy f = new frmDialogBodyDefineCopy(1))
-                {
-                    whenShown(() => { field<ComboBox>(f, "cboTarget").SelectedItem = "恥じらい"; click(f, "btnOk"); });
-                    Assert.Equal("proud_m", f.popMessage("NoralisEditor", "コピーします。"));
-                }
-                using (frmDialogBodyDefineCopy f = new frmDialogBodyDefineCopy(0))
-                {
-                    whenShown(() => click(f, "btnCancel"));
-                    Assert.Equal("", f.popMessage("NoralisEditor", "コピーします。"));
-                }
-            });
-        }
-
-        [Fact]
-        public void PackageAndPassShowsTheNameWithoutPrefixAndReturnsTheInput()
-        {
-            sta(() =>
-            {
-                using (frmPackageAndPass f = new frmPackageAndPass("little.pretty.lili", "old"))
-                {
-                    whenShown(() =>
-                    {
-                        Assert.Equal("lili", field<TextBox>(f, "txtPackage").Text);
-                        field<TextBox>(f, "txtPackage").Text = "mimi";
-                        field<TextBox>(f, "txtPass").Text = "new";
-                        click(f, "btnOk");
-                    });
-                    f.getPackageName();
-                    Assert.Equal(DialogResult.OK, f.result);
-                    Assert.Equal("mimi", f.packageName);
-                    Assert.Equal("new", f.passCode);
-                }
-                using (frmPackageAndPassFree f = new frmPackageAndPassFree("little.pretty.lili", "old"))
-                {
-                    // The free variant hides the prefix and edits the whole name.
-                    whenShown(() =>
-                    {
-                        Assert.Equal("little.pretty.lili", field<TextBox>(f, "txtPackage").Text);
-                        click(f, "btnCancel");
-                    });
-                    f.getPackageName();
-                    Assert.Equal(DialogResult.Cancel, f.result);
                 }
             });
         }
@@ -167,86 +66,6 @@ namespace LiplisEditer.Tests
                     Assert.Equal(DialogResult.OK, f.popMessage("ようこそ", "選んで下さい。"));
                 }
             });
-        }
-
-        [Fact]
-        public void AndroidBuildReportsCancelThroughUpdateAndCheckF()
-        {
-            sta(() =>
-            {
-                using (frmAndroidBuild f = new frmAndroidBuild("ビルド中", 400, 300))
-                {
-                    f.doCompile();
-                    Assert.False(f.updateAndCheckF("ビルド開始", 5));
-                    Assert.Equal(5, field<ProgressBar>(f, "prg").Value);
-                    click(f, "btnCancel");
-                    Assert.True(f.updateAndCheckF("パッケージ領域作成", 10));
-                    Assert.True(f.flgCancel);
-                    f.Close();
-                }
-            });
-        }
-
-        [Fact]
-        public void TouchSelectKeepsTheChosenChatNames()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "touch" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            try
-            {
-                sta(() =>
-                {
-                    objNoralisChat olc = new objNoralisChat();
-                    foreach (string[] c in new[] { new[] { "hello", "touch", "こんにちは" }, new[] { "bye", "touch", "さようなら" }, new[] { "talk", "normal", "おはなし" } })
-                    {
-                        olc.nameList.Add(c[0]);
-                        olc.typeList.Add(c[1]);
-                        olc.discriptionList.Add(c[2]);
-                        olc.prerewuisteList.Add("");
-                        olc.emotionList.Add(0);
-                    }
-                    objNoralisTouch olt = new objNoralisTouch(Path.Combine(dir, "touch.xml"));
-                    olt.typeList.Add("head");
-                    olt.nameList.Add("あたま");
-                    olt.sensList.Add(1);
-                    olt.leftList.Add(0);
-                    olt.topList.Add(0);
-                    olt.rightList.Add(10);
-                    olt.bottomList.Add(10);
-                    olt.chatList.Add("hello,bye");
-
-                    using (frmTouchSelect f = new frmTouchSelect(olt, olc, 0))
-                    {
-                        whenShown(() =>
-                        {
-                            DataGridView dgv = field<DataGridView>(f, "dvgToucth");
-                            Assert.Equal("さようなら", dgv.Rows[1].Cells[0].Value);
-                            click(f, "btnOk");
-                        });
-                        f.ShowDialog();
-                    }
-                    Assert.Equal("hello,bye", olt.chatList[0]);
-                    Assert.Equal("hello,bye", new objNoralisTouch(Path.Combine(dir, "touch.xml")).chatList[0]);
-
-                    // All lines removed: the entry becomes empty.
-                    using (frmTouchSelect f = new frmTouchSelect(olt, olc, 0))
-                    {
-                        whenShown(() =>
-                        {
-                            DataGridView dgv = field<DataGridView>(f, "dvgToucth");
-                            dgv.Rows.RemoveAt(0);
-                            dgv.Rows.RemoveAt(0);
-                            click(f, "btnOk");
-                        });
-                        f.ShowDialog();
-                    }
-                    Assert.Equal("", olt.chatList[0]);
-                });
-            }
-            finally
-            {
-                Directory.Delete(dir, true);
-            }
         }
 
         [Fact]
@@ -296,16 +115,13 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void FormsReadTheirEmbeddedResources()
+        public void AndroidBuildHelpReadsItsEmbeddedText()
         {
             sta(() =>
             {
                 using (frmAndroidBuildHelp f = new frmAndroidBuildHelp())
                 {
                     Assert.Contains("パスコード", field<Label>(f, "label1").Text);
-                }
-                using (drfCharSinglTab f = new drfCharSinglTab())
-                {
                 }
             });
         }

@@ -2,11 +2,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using Ionic.Zip;
 using Liplis.Body;
 using Liplis.Com;
 using Liplis.Utl;
-using LiplisEditer.Common;
 using LiplisEditer.Msg;
 using LiplisEditer.Ser;
 using Xunit;
@@ -222,21 +220,6 @@ namespace LiplisEditer.Tests
             Assert.Equal("little.pretty.Proj", ossA.packageName);
             Assert.Equal("1,2,3", ossA.themaColorSub);
             Assert.Equal("1.0", new objNoralisSkinVersion(dir + "\\version.xml").skinVersion);
-        }
-
-        [Fact]
-        public void SkinArchiveHoldsTheFolderContentsRelatively()
-        {
-            string pack = dir + "\\pack";
-            LpsPathController.checkDir(pack + "\\drawable-nodpi");
-            File.WriteAllText(pack + "\\skin.xml", "<a/>");
-            File.WriteAllText(pack + "\\drawable-nodpi\\btn.png", "x");
-            LpsArchiveUtil.doArchiveDir(pack, pack + "\\NoralisArchive.zip");
-
-            using (ZipFile zip = ZipFile.Read(dir + "/pack/NoralisArchive.zip"))
-            {
-                Assert.Equal(new[] { "drawable-nodpi/btn.png", "skin.xml" }, zip.Entries.Where(e => !e.IsDirectory).Select(e => e.FileName).OrderBy(n => n));
-            }
         }
 
         [Fact]

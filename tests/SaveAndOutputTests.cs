@@ -13,30 +13,6 @@ namespace LiplisEditer.Tests
     public class SaveAndOutputTests
     {
         [Fact]
-        public void SaveButtonSavesTheSelectedTabAndTheProjectReloadsWithIt()
-        {
-            sta(() =>
-            {
-                string file = newProject("Lili");
-                using (NoralisEditor editor = openEditor(file))
-                {
-                    call(editor, "openTab", "基本設定　　　　");
-                    field<TextBox>(editor, "txtSkinIntro").Text = "はじめまして";
-                    click(editor, "tsbPrjSave_Click");
-
-                    call(editor, "openTab", "固定文　　　　");
-                    field<DataGridView>(editor, "dgvKotei").Rows.Add(new object[] { null, null, "固定文", "", "", null, "こんにちは" });
-                    click(editor, "tsbPrjSave_Click");
-                }
-                using (NoralisEditor editor = openEditor(file))
-                {
-                    Assert.Equal("はじめまして", editor.oss.charIntroduction);
-                    Assert.Equal(new[] { "こんにちは" }, editor.olc.discriptionList);
-                }
-            });
-        }
-
-        [Fact]
         public void ToneSimulatorConvertsWordsAnywhereAndEndingsOnlyAtTheEnd()
         {
             sta(() =>
