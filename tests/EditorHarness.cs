@@ -44,12 +44,18 @@ namespace LiplisEditer.Tests
         /// <summary>Closes every dialog shown from now on with the given result (until stopped).</summary>
         public static System.Windows.Forms.Timer answerDialogs(DialogResult answer)
         {
+            return answerDialogs(f => f.DialogResult = answer);
+        }
+
+        /// <summary>Hands every dialog shown from now on to act, which closes it (until stopped).</summary>
+        public static System.Windows.Forms.Timer answerDialogs(Action<Form> act)
+        {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
                 {
-                    if (f.Modal) { f.DialogResult = answer; }
+                    if (f.Modal) { act(f); }
                 }
             };
             timer.Start();

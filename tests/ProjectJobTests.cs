@@ -19,21 +19,6 @@ namespace LiplisEditer.Tests
     /// </summary>
     public class ProjectJobTests
     {
-        /// <summary>開くダイアログを閉じるまで act に渡し続ける(止めるまで)</summary>
-        private static System.Windows.Forms.Timer answerAll(Action<Form> act)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
-                {
-                    act(f);
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         /// <summary>Mono のファイルダイアログならファイル名欄に path を入れて開き、ほかのダイアログは OK で閉じる</summary>
         private static void okOrOpen(Form f, string path)
         {
@@ -130,7 +115,7 @@ namespace LiplisEditer.Tests
                 string file = newProject("りり");
                 using (NoralisEditor editor = openEditor(file))
                 {
-                    System.Windows.Forms.Timer ok = answerAll(f =>
+                    System.Windows.Forms.Timer ok = answerDialogs(f =>
                     {
                         if (f is frmPackageAndPassFree)
                         {
@@ -210,7 +195,7 @@ namespace LiplisEditer.Tests
                 {
                     string pick = dir + "/in.xml";
                     string said = null;
-                    System.Windows.Forms.Timer ok = answerAll(f =>
+                    System.Windows.Forms.Timer ok = answerDialogs(f =>
                     {
                         if (f is frmMessage) said = field<Label>(f, "lblMessage").Text;
                         okOrOpen(f, pick);

@@ -66,8 +66,9 @@ namespace LiplisEditer.Tests
                 {
                     objNoralisProject p = editor.noralisProject;
                     File.WriteAllText(p.projectSavePathWeb + "\\old.txt", "old");
-                    whenShown(() => okDialog());
+                    Timer ok = answerDialogs(DialogResult.OK);
                     click(editor, "btnWebInit_Click");
+                    ok.Stop();
 
                     Assert.Contains("js/main.js", File.ReadAllText(p.projectSavePathWebFileHtml));
                     Assert.True(File.Exists(p.projectSavePathWebJs + "\\main.js"));
@@ -98,19 +99,6 @@ namespace LiplisEditer.Tests
                     Assert.EndsWith(editor.ossA.packageName + "/Lili.apk", field<LinkLabel>(editor, "lnkUrlBoxTitleAndroid").Text);
                 }
             });
-        }
-
-        /// <summary>開いている確認ダイアログのOKを押す</summary>
-        private static void okDialog()
-        {
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f is frmDialog)
-                {
-                    field<Button>(f, "btnOk").PerformClick();
-                    return;
-                }
-            }
         }
 
         private static void addTone(objNoralisTone ot, string type, string befor, string after)
