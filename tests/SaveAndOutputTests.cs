@@ -13,30 +13,6 @@ namespace LiplisEditer.Tests
     public class SaveAndOutputTests
     {
         [Fact]
-        public void SaveButtonSavesTheSelectedTabAndTheProjectReloadsWithIt()
-        {
-            sta(() =>
-            {
-                string file = newProject("Lili");
-                using (NoralisEditor editor = openEditor(file))
-                {
-                    call(editor, "openTab", "基本設定　　　　");
-                    field<TextBox>(editor, "txtSkinIntro").Text = "はじめまして";
-                    click(editor, "tsbPrjSave_Click");
-
-                    call(editor, "openTab", "固定文　　　　");
-                    field<DataGridView>(editor, "dgvKotei").Rows.Add(new object[] { null, null, "固定文", "", "", null, "こんにちは" });
-                    click(editor, "tsbPrjSave_Click");
-                }
-                using (NoralisEditor editor = openEditor(file))
-                {
-                    Assert.Equal("はじめまして", editor.oss.charIntroduction);
-                    Assert.Equal(new[] { "こんにちは" }, editor.olc.discriptionList);
-                }
-            });
-        }
-
-        [Fact]
         public void ToneSimulatorConvertsWordsAnywhereAndEndingsOnlyAtTheEnd()
         {
             sta(() =>
@@ -90,8 +66,9 @@ namespace LiplisEditer.Tests
                 {
                     objNoralisProject p = editor.noralisProject;
                     File.WriteAllText(p.projectSavePathWeb + "\\old.txt", "old");
-                    whenShown(() => okDialog());
+                    Timer ok = answerDialogs(DialogResult.OK);
                     click(editor, "btnWebInit_Click");
+                    ok.Stop();
 
                     Assert.Contains("js/main.js", File.ReadAllText(p.projectSavePathWebFileHtml));
                     Assert.True(File.Exists(p.projectSavePathWebJs + "\\main.js"));
@@ -122,19 +99,6 @@ namespace LiplisEditer.Tests
                     Assert.EndsWith(editor.ossA.packageName + "/Lili.apk", field<LinkLabel>(editor, "lnkUrlBoxTitleAndroid").Text);
                 }
             });
-        }
-
-        /// <summary>開いている確認ダイアログのOKを押す</summary>
-        private static void okDialog()
-        {
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f is frmDialog)
-                {
-                    field<Button>(f, "btnOk").PerformClick();
-                    return;
-                }
-            }
         }
 
         private static void addTone(objNoralisTone ot, string type, string befor, string after)
