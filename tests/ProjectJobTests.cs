@@ -47,7 +47,7 @@ namespace LiplisEditer.Tests
                     Assert.Equal("NoralisEditor Lili", editor.Text);
                     Assert.True(File.Exists(Path.Combine(dir, "Lili", "Lili.nlp")));
                     Assert.Equal("little.pretty.Lili", editor.ossA.packageName);
-                    Assert.True(editor.noralisProject.flgDemo);
+                    Assert.True(serialNoralisProject.loadObject(Path.Combine(dir, "Lili", "Lili.nlp")).flgDemo);
                 }
             });
         }
@@ -126,6 +126,8 @@ namespace LiplisEditer.Tests
                     });
                     click(editor, "stmiChangePasscode_Click");
                     Assert.Equal("little.pretty.riri", field<TextBox>(editor, "txtSkinAndroidPackage").Text);
+                    call(editor, "saveProjectSkin");
+                    Assert.Equal("riri", new objNoralisSkinAnd(editor.noralisProject.projectSavePathXmlSkinAnd, "りり", "").apkName);
                     Assert.True((bool)call(editor, "callPassCodeChengeDialogFree"));
                     ok.Stop();
                 }

@@ -812,6 +812,7 @@ namespace LiplisEditer.MainSystem
             // The text box is refreshed from ossA after the dialog, so the dialog is expected to
             // have already stored the new name there.
             txtSkinAndroidPackage.Text = ossA.packageName;
+            txtSkinAndroidApkName.Text = ossA.apkName;
 
             using (frmMessage frm = new frmMessage())
             {

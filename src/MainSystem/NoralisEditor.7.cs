@@ -288,10 +288,10 @@ namespace LiplisEditer.MainSystem {
         } else if (olc.nameList.Count == dgvKotei.Rows.Count) {
           // The four ideographic spaces pad the tab title, and the plain and starred titles both
           // keep them. Matching the exact string elsewhere depends on keeping this padding.
-          changeTabTextNowSelected("固定文\u3000\u3000\u3000\u3000");
+          changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文\u3000\u3000\u3000\u3000");
           return;
         } else {
-          changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+          changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
           return;
         }
 
@@ -308,19 +308,19 @@ namespace LiplisEditer.MainSystem {
         if (!getChatType(chatType).Equals(olc.typeList[olc.typeList.Count - 1])
           || !getChatEmotion(emotion).Equals(olc.emotionList[olc.emotionList.Count - 1].ToString())
           || !discription.Equals(olc.discriptionList[olc.discriptionList.Count - 1])) {
-          changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+          changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
           return;
         }
         // Hour and minute are saved as one "hour,minute" string. For example, 7 and 30 are stored
         // as "7,30", and a row with both cells empty must match an empty saved string.
         if (!hour.Equals("") || !minutes.Equals("")) {
           if (!(hour + "," + minutes).Equals(olc.prerewuisteList[olc.prerewuisteList.Count - 1])) {
-            changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+            changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
             return;
           }
         } else {
           if (!olc.prerewuisteList[olc.prerewuisteList.Count - 1].Equals("")) {
-            changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+            changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
             return;
           }
         }
@@ -331,7 +331,7 @@ namespace LiplisEditer.MainSystem {
           string chatType3 = getDgvString(dgvKotei.Rows[count].Cells[2].Value);
 
           if (chatType2.Equals(getChatType(chatType3)) == false) {
-            changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+            changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
             return;
           }
           count++;
@@ -342,12 +342,12 @@ namespace LiplisEditer.MainSystem {
         foreach (string prerequiste in olc.prerewuisteList) {
           if (!hour.Equals("") || !minutes.Equals("")) {
             if (!(hour + "," + minutes).Equals(olc.prerewuisteList[olc.prerewuisteList.Count - 1])) {
-              changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+              changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
               return;
             }
           } else {
             if (!olc.prerewuisteList[olc.prerewuisteList.Count - 1].Equals("")) {
-              changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+              changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
               return;
             }
           }
@@ -360,7 +360,7 @@ namespace LiplisEditer.MainSystem {
         foreach (int emo in olc.emotionList) {
           string emotion3 = getDgvString(dgvKotei.Rows[count].Cells[5].Value);
           if (emo.ToString().Equals(getChatEmotion(emotion3)) == false) {
-            changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+            changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
             return;
           }
           count++;
@@ -370,14 +370,14 @@ namespace LiplisEditer.MainSystem {
         foreach (string disc in olc.discriptionList) {
           string disc2 = getDgvString(dgvKotei.Rows[count].Cells[6].Value);
           if (disc.ToString().Equals(disc2) == false) {
-            changeTabTextNowSelected("固定文*\u3000\u3000\u3000\u3000");
+            changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文*\u3000\u3000\u3000\u3000");
             return;
           }
           count++;
         }
 
       }
-      changeTabTextNowSelected("固定文\u3000\u3000\u3000\u3000");
+      changeTabText("固定文\u3000\u3000\u3000\u3000", "固定文\u3000\u3000\u3000\u3000");
       return;
     }
 
@@ -782,10 +782,10 @@ namespace LiplisEditer.MainSystem {
           // The row count is checked as in the other grids before any content comparison.
           if (ot.nameList.Count == dgvTone.Rows.Count - 1) {
           } else if (ot.nameList.Count == dgvTone.Rows.Count) {
-          changeTabTextNowSelected("口調設定\u3000\u3000\u3000\u3000");
+          changeTabText("口調設定\u3000\u3000\u3000\u3000", "口調設定\u3000\u3000\u3000\u3000");
           return;
         } else {
-          changeTabTextNowSelected("口調設定*\u3000\u3000\u3000\u3000");
+          changeTabText("口調設定\u3000\u3000\u3000\u3000", "口調設定*\u3000\u3000\u3000\u3000");
           return;
         }
 
@@ -797,7 +797,7 @@ namespace LiplisEditer.MainSystem {
            || !type.Equals(ot.beforList[ot.beforList.Count - 1])//Before
            || !content.Equals(ot.afterList[ot.afterList.Count - 1])//After
         ) {
-          changeTabTextNowSelected("口調設定*\u3000\u3000\u3000\u3000");
+          changeTabText("口調設定\u3000\u3000\u3000\u3000", "口調設定*\u3000\u3000\u3000\u3000");
           return;
         }
 
@@ -806,7 +806,7 @@ namespace LiplisEditer.MainSystem {
         foreach (string name2 in ot.typeList) {
           string name3 = getDgvString(dgvTone.Rows[count].Cells[0].Value);
           if (name2.Equals(getToneType(name3)) == false) {
-            changeTabTextNowSelected("口調設定*\u3000\u3000\u3000\u3000");
+            changeTabText("口調設定\u3000\u3000\u3000\u3000", "口調設定*\u3000\u3000\u3000\u3000");
             return;
           }
           count++;
@@ -816,7 +816,7 @@ namespace LiplisEditer.MainSystem {
         foreach (string type2 in ot.beforList) {
           string type3 = getDgvString(dgvTone.Rows[count].Cells[1].Value);
           if (type2.ToString().Equals(type3) == false) {
-            changeTabTextNowSelected("口調設定*\u3000\u3000\u3000\u3000");
+            changeTabText("口調設定\u3000\u3000\u3000\u3000", "口調設定*\u3000\u3000\u3000\u3000");
             return;
           }
           count++;
@@ -826,14 +826,14 @@ namespace LiplisEditer.MainSystem {
         foreach (string type2 in ot.afterList) {
           string type3 = getDgvString(dgvTone.Rows[count].Cells[2].Value);
           if (type2.ToString().Equals(type3) == false) {
-            changeTabTextNowSelected("口調設定*\u3000\u3000\u3000\u3000");
+            changeTabText("口調設定\u3000\u3000\u3000\u3000", "口調設定*\u3000\u3000\u3000\u3000");
             return;
           }
           count++;
         }
       }
 
-      changeTabTextNowSelected("口調設定\u3000\u3000\u3000\u3000");
+      changeTabText("口調設定\u3000\u3000\u3000\u3000", "口調設定\u3000\u3000\u3000\u3000");
       return;
     }
 

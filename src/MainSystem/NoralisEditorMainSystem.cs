@@ -145,6 +145,8 @@ namespace LiplisEditer.MainSystem{
                 }
                 this.noralisProject = new objNoralisProject(projectName, dirName);
                 convertTo2230();
+                //デモプロジェクトなのでデモフラグをtrueに
+                this.noralisProject.flgDemo = true;
                 serialNoralisProject.saveObject(noralisProject);
                 //プロジェクトのロードを行う。
                 if (!loadProjectFileLoad())
@@ -164,8 +166,6 @@ namespace LiplisEditer.MainSystem{
                 loadProjectSkinAnd();
 
                 addInfomation(this.noralisProject.projectName + "を作成して開きました。");
-                //デモプロジェクトなのでデモフラグをtrueに
-                this.noralisProject.flgDemo = true;
                 return true;
             }
             catch

@@ -490,6 +490,7 @@ namespace LiplisEditer.MainSystem {
             this.tsbBuildTone.Name = "tsbBuildTone";
             this.tsbBuildTone.Size = new System.Drawing.Size(206, 22);
             this.tsbBuildTone.Text = "口調設定ファイルアップロード";
+            this.tsbBuildTone.Click += new System.EventHandler(this.tsmiTone_Click);
 
             //
             // toolStripSeparator4
