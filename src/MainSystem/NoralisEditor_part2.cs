@@ -230,8 +230,8 @@ namespace LiplisEditer.MainSystem {
             this.toolStripSeparator5,
             this.tsbSettingEnvironment,
             this.tsbOpenStart,
-            this.tsbAllTabClose,
-            this.tsCmbTabSelect});
+            this.tsCmbTabSelect,
+            this.tsbAllTabClose});
             this.tls.Location = new System.Drawing.Point(0, 24);
             this.tls.Name = "tls";
             this.tls.Size = new System.Drawing.Size(1264, 25);
