@@ -97,6 +97,13 @@ namespace LiplisEditer.Tests
             call(o, handler, o, EventArgs.Empty);
         }
 
+        /// <summary>Presses a command key in a control of a shown form, as the message loop does: the focused control's ProcessCmdKey, up to the form.</summary>
+        public static void commandKey(System.Windows.Forms.Control c, Keys keys)
+        {
+            c.Focus();
+            call(c, "ProcessCmdKey", new Message(), keys);
+        }
+
         /// <summary>A new project in a new temp folder; returns its project file.</summary>
         public static string newProject(string name)
         {

@@ -88,6 +88,7 @@ namespace LiplisEditer.Tests
                 using (NoralisEditor editor = openEditor(file))
                 {
                     CusCtlTabXLpsEdit tab = field<CusCtlTabXLpsEdit>(editor, "tab");
+                    editor.Show();
                     call(editor, "openTab", "基本設定　　　　");
                     whenShown(() =>
                     {
@@ -98,7 +99,7 @@ namespace LiplisEditer.Tests
                     field<TextBox>(editor, "txtSkinVer").Text = "1.0.1";
                     Assert.Equal("基本設定* 　　　", tab.SelectedTab.Text);
 
-                    call(editor, "noralisEditor_KeyDown", tab, new KeyEventArgs(Keys.Control | Keys.S));
+                    commandKey(field<TextBox>(editor, "txtSkinVer"), Keys.Control | Keys.S);
                     Assert.Equal("基本設定　　　　", tab.SelectedTab.Text);
                 }
                 objNoralisProject p = serialNoralisProject.loadObject(file);
@@ -145,11 +146,12 @@ namespace LiplisEditer.Tests
                 string file = newProject("Lili");
                 using (NoralisEditor editor = openEditor(file))
                 {
+                    editor.Show();
                     call(editor, "openTab", "固定文　　　　");
                     DataGridView dgv = field<DataGridView>(editor, "dgvKotei");
                     // Mono の自プロセス内のクリップボードは Text 形式で ASCII 以外を通さないので、種類と感情は空(固定文・ノーマル)
                     Clipboard.SetText("\t\t\t\thello\r\n\t7:00\t8:00\t\tbye\r\n");
-                    call(editor, "dgvKotei_KeyDown", dgv, new KeyEventArgs(Keys.Control | Keys.V));
+                    commandKey(dgv, Keys.Control | Keys.V);
                     click(editor, "tsbPrjSave_Click");
                 }
                 using (NoralisEditor editor = openEditor(file))
@@ -162,24 +164,26 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void ToneGridRowsAreSavedAndShownAgain()
+        public void ToneGridRowsTypedAndPastedAreSavedAndShownAgain()
         {
             sta(() =>
             {
                 string file = newProject("Lili");
                 using (NoralisEditor editor = openEditor(file))
                 {
+                    editor.Show();
                     call(editor, "openTab", "口調設定　　　　");
                     DataGridView dgv = field<DataGridView>(editor, "dgvTone");
                     dgv.Rows.Add(new object[] { "変換", "私", "わたくし" });
-                    dgv.Rows.Add(new object[] { null, "です", "ですわ" });
+                    Clipboard.SetText("\tdesu\tdesuwa\r\n");
+                    commandKey(dgv, Keys.Control | Keys.V);
                     click(editor, "tsbPrjSave_Click");
                 }
                 using (NoralisEditor editor = openEditor(file))
                 {
                     Assert.Equal(new[] { "0", "0" }, editor.ot.typeList);
-                    Assert.Equal(new[] { "私", "です" }, editor.ot.beforList);
-                    Assert.Equal("ですわ", field<DataGridView>(editor, "dgvTone").Rows[1].Cells[2].Value);
+                    Assert.Equal(new[] { "私", "desu" }, editor.ot.beforList);
+                    Assert.Equal("desuwa", field<DataGridView>(editor, "dgvTone").Rows[1].Cells[2].Value);
                 }
             });
         }

@@ -814,7 +814,7 @@ namespace LiplisEditer.MainSystem
 					}
 					else if (this.tv.SelectedNode.Tag.Equals("opne_lps_dir"))
 					{
-						Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePath + "\\Web\\");
+						Process.Start("EXPLORER.EXE", ("/n, " + this.noralisProject.projectSavePath + "\\Web\\").Replace('\\', System.IO.Path.DirectorySeparatorChar));
 					}
 					else if (this.tv.SelectedNode.Tag.Equals("opne_lps_ini"))
 					{
@@ -828,7 +828,7 @@ namespace LiplisEditer.MainSystem
 					}
 					else if (this.tv.SelectedNode.Tag.Equals("opne_windows_dir"))
 					{
-						Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePath + "\\Rel\\");
+						Process.Start("EXPLORER.EXE", ("/n, " + this.noralisProject.projectSavePath + "\\Rel\\").Replace('\\', System.IO.Path.DirectorySeparatorChar));
 					}
 					else if (this.tv.SelectedNode.Tag.Equals("open_qr"))
 					{
@@ -983,7 +983,7 @@ namespace LiplisEditer.MainSystem
 
 		private void btnOpenWebDir_Click(object sender, EventArgs e)
 		{
-			Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePath + "\\Web\\");
+			Process.Start("EXPLORER.EXE", ("/n, " + this.noralisProject.projectSavePath + "\\Web\\").Replace('\\', System.IO.Path.DirectorySeparatorChar));
 		}
 
 		private void btnWebInit_Click(object sender, EventArgs e)

@@ -185,7 +185,7 @@ namespace LiplisEditer.MainSystem
         ///<param name="e">イベント引数</param>
         private void stmiOutputWindowsDir_Click(object sender, EventArgs e)
         {
-            Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePathRel);
+            Process.Start("EXPLORER.EXE", ("/n, " + this.noralisProject.projectSavePathRel).Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
 
         /// <summary>Android Apkダウンロード(メニューバー)</summary>
@@ -201,7 +201,7 @@ namespace LiplisEditer.MainSystem
         ///<param name="e">イベント引数</param>
         private void stmiOutputLiplisWeb_Click(object sender, EventArgs e)
         {
-            Process.Start("EXPLORER.EXE", "/n, " + this.noralisProject.projectSavePathWeb);
+            Process.Start("EXPLORER.EXE", ("/n, " + this.noralisProject.projectSavePathWeb).Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
 
         #endregion

@@ -576,7 +576,7 @@ namespace LiplisEditer.MainSystem
             ///<param name="e">イベント引数</param>
             private void stmiHelpQuareNo_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://editor-home.example/");
+            LpsLiplisEditorUtil.callBrowser("http://editor-home.example/");
         }
 
         /// <summary>保存ショートカット用</summary>
@@ -596,6 +596,31 @@ namespace LiplisEditer.MainSystem
                 //デモ版表示を切り替え
                 setDemoMode();
             }
+        }
+
+        /// <summary>
+        /// タブ内のどこにフォーカスがあってもショートカットを noralisEditor_KeyDown に渡す。
+        /// 編集中でない固定文・口調の一覧の Ctrl+V は貼り付けに渡す(Mono では一覧の KeyDown に Control が付かない)。
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            KeyEventArgs e = new KeyEventArgs(keyData);
+            if (this.tab.ContainsFocus && (keyData == (Keys.Control | Keys.S) || keyData == (Keys.Control | Keys.Alt | Keys.Shift | Keys.F12)))
+            {
+                noralisEditor_KeyDown(this.tab, e);
+                return true;
+            }
+            if (keyData == (Keys.Control | Keys.V) && this.dgvKotei.Focused)
+            {
+                dgvKotei_KeyDown(this.dgvKotei, e);
+                return true;
+            }
+            if (keyData == (Keys.Control | Keys.V) && this.dgvTone.Focused)
+            {
+                dgvTone_KeyDown(this.dgvTone, e);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>数字のみ入力できるように制御</summary>
@@ -1067,7 +1092,7 @@ namespace LiplisEditer.MainSystem
         {
             // Explorer is opened with /n on the folder text; the path is put in quotes so folders
             // with spaces still open.
-            System.Diagnostics.Process.Start("EXPLORER.EXE", "/n, \"" + this.lnkUrlBoxTitleWindowsLocal.Text + "\"");
+            System.Diagnostics.Process.Start("EXPLORER.EXE", ("/n, \"" + this.lnkUrlBoxTitleWindowsLocal.Text + "\"").Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
 
         /// <summary>Android向けウェブを開く</summary>
@@ -1099,7 +1124,7 @@ namespace LiplisEditer.MainSystem
         ///<param name="e">イベント引数</param>
         private void lnkUrlBoxWebLocal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("EXPLORER.EXE", "/n, \"" + this.lnkUrlBoxWebLocal.Text + "\"");
+            System.Diagnostics.Process.Start("EXPLORER.EXE", ("/n, \"" + this.lnkUrlBoxWebLocal.Text + "\"").Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
 
         /// <summary>音色情報XMLを取り込む</summary>

@@ -32,7 +32,7 @@ namespace LiplisEditer.MainSystem
 
         private void btnOpenDir_Click(object sender, System.EventArgs e)
         {
-            Process.Start("EXPLORER.EXE", "/n, " + this.txtOutputDir.Text);
+            Process.Start("EXPLORER.EXE", ("/n, " + this.txtOutputDir.Text).Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
     }
 }
