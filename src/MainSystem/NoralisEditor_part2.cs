@@ -464,6 +464,7 @@ namespace LiplisEditer.MainSystem {
             this.tsbBuildIos143.Name = "tsbBuildIos143";
             this.tsbBuildIos143.Size = new System.Drawing.Size(149, 22);
             this.tsbBuildIos143.Text = "Liplis iOS 1.4.3";
+            this.tsbBuildIos143.Click += new System.EventHandler(this.stmiBuildIos143_Click);
 
             //
             // tsbBuildRt
