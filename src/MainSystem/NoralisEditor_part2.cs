@@ -230,8 +230,8 @@ namespace LiplisEditer.MainSystem {
             this.toolStripSeparator5,
             this.tsbSettingEnvironment,
             this.tsbOpenStart,
-            this.tsCmbTabSelect,
-            this.tsbAllTabClose});
+            this.tsbAllTabClose,
+            this.tsCmbTabSelect});
             this.tls.Location = new System.Drawing.Point(0, 24);
             this.tls.Name = "tls";
             this.tls.Size = new System.Drawing.Size(1264, 25);
@@ -554,7 +554,6 @@ namespace LiplisEditer.MainSystem {
             // tsCmbTabSelect
             //
             this.tsCmbTabSelect.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.tsCmbTabSelect.AutoSize = false;
             this.tsCmbTabSelect.Name = "tsCmbTabSelect";
             this.tsCmbTabSelect.Size = new System.Drawing.Size(200, 23);
             this.tsCmbTabSelect.DropDown += new System.EventHandler(this.tsCmbTabSelect_DropDown);
