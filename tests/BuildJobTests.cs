@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
+using Ionic.Zip;
 using Liplis.Body;
 using Liplis.Lst;
 using Liplis.Xml;
@@ -177,6 +178,73 @@ namespace LiplisEditer.Tests
                     editor.noralisProject.keyCode = "other";
                     Assert.False((bool)call(editor, "toneUpload"));
                     Assert.Equal(new[] { "正しいパスコードに変更するか、キャラクター名を変更して下さい。" }, errorRows(editor));
+                }
+                ok.Stop();
+            });
+        }
+
+        [Fact]
+        public void AndroidBuildSendsTheSkinArchiveAndKeepsTheServedApkUrl()
+        {
+            sta(() =>
+            {
+                Timer ok = answerDialogs(DialogResult.OK);
+                using (NoralisEditor editor = openEditor(newProject("And")))
+                {
+                    fill(editor);
+                    click(editor, "stmiBuildAndroid460_Click");
+
+                    objNoralisProject saved = serialNoralisProject.loadObject(editor.noralisProject.projectFilePath);
+                    Assert.Equal(NlsUrlCreator.getApkUrl(editor.ossA.packageName, editor.ossA.apkName), saved.apkUrl);
+                    using (ZipFile apk = ZipFile.Read(new MemoryStream(get(saved.apkUrl))))
+                    {
+                        Assert.True(apk.ContainsEntry("drawable-nodpi/battery_non.png"));
+                    }
+                }
+                ok.Stop();
+            });
+        }
+
+        [Fact]
+        public void RtBuildIsAcceptedAndReportsSuccess()
+        {
+            sta(() =>
+            {
+                string said = null;
+                Timer ok = answerDialogs(f =>
+                {
+                    if (f is frmMessage) said = field<Label>(f, "lblMessage").Text;
+                    f.DialogResult = DialogResult.OK;
+                });
+                using (NoralisEditor editor = openEditor(newProject("Rt")))
+                {
+                    fill(editor);
+                    click(editor, "tsbBuildRt_Click");
+
+                    string served = NlsUrlCreator.getWindowsLiplisWebUrl(editor.ossA.packageName).Replace("liplisWeb.html", "define/chat.xml");
+                    Assert.Equal(File.ReadAllBytes(editor.noralisProject.projectSavePathXmlChat), get(served));
+                    Assert.Equal("RTビルドが成功しました。サマリー画面でご確認下さい。", said);
+                }
+                ok.Stop();
+            });
+        }
+
+        [Fact]
+        public void WindowsDebugCopiesTheBuiltSkinIntoTheDesktopProgramsSkinFolder()
+        {
+            sta(() =>
+            {
+                Timer ok = answerDialogs(DialogResult.OK);
+                using (NoralisEditor editor = openEditor(newProject("Dbg")))
+                {
+                    objNoralisProject p = editor.noralisProject;
+                    if (Directory.Exists(p.projectSavePathLiplisSkin)) Directory.Delete(p.projectSavePathLiplisSkin, true);
+                    fill(editor);
+                    click(editor, "stmiDebugLiplis_Click");
+
+                    Assert.Equal(File.ReadAllText(p.projectSavePathXmlSkin), File.ReadAllText(p.projectSavePathLiplisSkin + "\\skin.xml"));
+                    Assert.True(File.Exists(p.projectSavePathLiplisSkin + "\\body\\b.png"));
+                    Assert.Contains("Windowsデバッグを開始しました。", field<TextBox>(editor, "txtConsole").Text);
                 }
                 ok.Stop();
             });

@@ -53,6 +53,37 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
+        public void NewProjectIsCreatedWithTheTypedPackageAndPassCodeAndAnEmptyNameCreatesNothing()
+        {
+            sta(() =>
+            {
+                string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "nlj-" + Guid.NewGuid().ToString("N"))).FullName;
+                string name = "";
+                System.Windows.Forms.Timer ok = answerDialogs(f =>
+                {
+                    if (f is frmProjectName) field<TextBox>(f, "txtName").Text = name;
+                    if (f is frmPackageAndPass) { field<TextBox>(f, "txtPackage").Text = "mimi"; field<TextBox>(f, "txtPass").Text = "pw"; }
+                    f.DialogResult = DialogResult.OK;
+                });
+                using (NoralisEditor editor = new NoralisEditor())
+                {
+                    // フォルダ選択ダイアログは前回の保存場所(dir)で開き、OK で閉じられる
+                    field<objNoralisSetting>(editor, "setting").saveState = dir;
+                    click(editor, "stmiNew_Click");
+                    Assert.Empty(Directory.GetFileSystemEntries(dir));
+                    name = "Mimi";
+                    click(editor, "stmiNew_Click");
+                    Assert.Equal("NoralisEditor Mimi", editor.Text);
+                }
+                ok.Stop();
+                objNoralisProject p = serialNoralisProject.loadObject(Path.Combine(dir, "Mimi", "Mimi.nlp"));
+                Assert.Equal("pw", p.keyCode);
+                Assert.Equal("little.pretty.mimi", new objNoralisSkinAnd(p.projectSavePathXmlSkinAnd, "Mimi", "").packageName);
+                Assert.True(File.Exists(p.projectSavePathXmlBody) && Directory.Exists(p.projectSavePathBdy) && Directory.Exists(p.projectSavePathPts));
+            });
+        }
+
+        [Fact]
         public void RecentProjectOpensAMissingFileLeavesTheWindowAndADamagedOneClosesIt()
         {
             sta(() =>
