@@ -23,7 +23,7 @@ namespace LiplisEditer.Tests
         public void Dispose()
         {
             this.server.Dispose();
-            Directory.Delete(this.dataDir, true);
+            if (Directory.Exists(this.dataDir)) Directory.Delete(this.dataDir, true);
         }
     }
 
