@@ -116,12 +116,16 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void BatteryImageNodeOpensItsEditTab()
+        public void BatteryImageNodeOpensItsEditTabWhoseEditShowsTheFacesOwnParts()
         {
             sta(() =>
             {
                 using (NoralisEditor editor = openEditor(newProject("Lili")))
                 {
+                    work(editor, editor.owBdy, "body.png", Color.Blue, 40, 40, 0, 0);
+                    work(editor, editor.owEye, "eye3.png", Color.Green, 10, 4, 5, 10);
+                    work(editor, editor.owMou, "mouth2.png", Color.Magenta, 8, 3, 16, 30);
+                    foreach (objNoralisWork ow in new[] { editor.owBdy, editor.owEye, editor.owMou }) ow.saveSettings();
                     string n = "battery_hi_1_";
                     editor.obl.batteryHiList.Add(new Liplis.Body.LiplisBody(n + "1_1.png", n + "1_2.png", n + "2_1.png", n + "2_2.png", n + "3_1.png", n + "3_2.png", "", editor.noralisProject.projectSavePathBdy + "\\"));
                     editor.obl.saveSettings();
@@ -136,6 +140,23 @@ namespace LiplisEditer.Tests
                     TabPage page = field<TabControl>(editor, "tab").SelectedTab;
                     Assert.IsType<LiplisEditer.Control.CusCtlCharEidtTab>(page);
                     Assert.StartsWith("battery_hi_1_1_1.png", page.Text);
+
+                    // 部品を選んで Eye3_Mouth2 を編集すると、その顔の目と口で描いた絵が開く
+                    field<ListBox>(page, "lstCharTabTitleBody").SelectedItem = "body.png";
+                    field<ListBox>(page, "lstCharTabTitleEye3").SelectedItem = "eye3.png";
+                    field<ListBox>(page, "lstCharTabTitleMouth2").SelectedItem = "mouth2.png";
+                    Color eye = Color.Empty, mouth = Color.Empty;
+                    whenShown(() =>
+                    {
+                        frmCharEdit f = Application.OpenForms.OfType<frmCharEdit>().First();
+                        Bitmap shown = (Bitmap)field<PictureBox>(f, "picSummary").Image;
+                        eye = shown.GetPixel(6, 11);
+                        mouth = shown.GetPixel(17, 31);
+                        f.Close();
+                    });
+                    click(page, "tsbEye3Mouth2Edit_Click");
+                    Assert.Equal(Color.Green.ToArgb(), eye.ToArgb());
+                    Assert.Equal(Color.Magenta.ToArgb(), mouth.ToArgb());
                 }
             });
         }

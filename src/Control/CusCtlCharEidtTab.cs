@@ -1637,8 +1637,7 @@ namespace LiplisEditer.Control
         }
         /// <summary>
         /// Validates all six faces, writes them, then reloads the body list in the main window. It
-        /// returns false only when validation fails. A write failure in edit mode still returns
-        /// true.
+        /// returns false when validation fails, or when a write fails in edit mode.
         /// </summary>
         public bool saveTab()
         {
@@ -1650,7 +1649,11 @@ namespace LiplisEditer.Control
             }
             else
             {
-                saveTabFix();
+                if (!saveTabFix())
+                {
+                    main.popMessage("NoralisEditor", "キャラクターデータのセーブに失敗しました。");
+                    return false;
+                }
             }
             main.loadProjectBody();
 
@@ -1939,8 +1942,10 @@ namespace LiplisEditer.Control
                     using (Graphics g = Graphics.FromImage(add))
                     {
                         g.DrawImage(objA.pic, 0, 0);
-                        g.DrawImage(objA.mouth1, objA.mouthLocationX, objA.mouthLocationY, objA.mouth1.Width, objA.mouth1.Height);
-                        g.DrawImage(objA.eye1, objA.eyeLocationX, objA.eyeLocationY, objA.eye1.Width, objA.eye1.Height);
+                        Image mouth = (pic == picCharEditEye1Mouth2 || pic == picCharEditEye2Mouth2 || pic == picCharEditEye3Mouth2) ? objA.mouth2 : objA.mouth1;
+                        Image eye = (pic == picCharEditEye2Mouth1 || pic == picCharEditEye2Mouth2) ? objA.eye2 : ((pic == picCharEditEye3Mouth1 || pic == picCharEditEye3Mouth2) ? objA.eye3 : objA.eye1);
+                        g.DrawImage(mouth, objA.mouthLocationX, objA.mouthLocationY, mouth.Width, mouth.Height);
+                        g.DrawImage(eye, objA.eyeLocationX, objA.eyeLocationY, eye.Width, eye.Height);
 
                         if (objA.emotion != null)
                         {
