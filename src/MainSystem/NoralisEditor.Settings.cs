@@ -384,6 +384,7 @@ namespace LiplisEditer.MainSystem
             }
             catch
             {
+                popMessage("NoralisEditor", "tone.xmlの読込・保存に失敗しました。開いている場合は閉じてから実行してください。");
             }
         }
 
