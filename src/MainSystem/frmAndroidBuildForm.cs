@@ -153,7 +153,8 @@ namespace LiplisEditer.MainSystem
             {
                 //エラー
                 popMessage("エラー発生","パッケージ状態表示中にエラーが発生しました。しばらく待ってから再実行してみて下さい。");
-                this.Close();
+                FlgOpenStatus = false;
+                if (this.IsHandleCreated) this.Close();
             }
         }
 
