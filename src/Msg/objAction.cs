@@ -105,18 +105,18 @@ namespace LiplisEditer.Msg
         #region IDisposable メンバ
 
         /// <summary>
-        /// Disposes all seven bitmaps, including images loaded from files, which hold those files
+        /// Disposes each of the seven bitmaps that is set, including images loaded from files, which hold those files
         /// until disposed.
         /// </summary>
         public void Dispose()
         {
-            this.pic.Dispose();
-            this.eye1.Dispose();
-            this.eye2.Dispose();
-            this.eye3.Dispose();
-            this.mouth1.Dispose();
-            this.mouth2.Dispose();
-            this.emotion.Dispose();
+            if (this.pic != null) this.pic.Dispose();
+            if (this.eye1 != null) this.eye1.Dispose();
+            if (this.eye2 != null) this.eye2.Dispose();
+            if (this.eye3 != null) this.eye3.Dispose();
+            if (this.mouth1 != null) this.mouth1.Dispose();
+            if (this.mouth2 != null) this.mouth2.Dispose();
+            if (this.emotion != null) this.emotion.Dispose();
         }
 
         #endregion
