@@ -129,12 +129,13 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void CompressionMergesIdenticalBodyImages()
+        public void CompressionMergesIdenticalBodyImagesAndKeepsOnesABatterySetUses()
         {
             string bdy = dir + "\\";
             objNoralisBody obl = new objNoralisBody(dir + "\\body.xml", bdy);
             obl.normalList.Add(body("normal", 1, "", bdy));
             obl.joyPList.Add(body("joy_p", 1, "", bdy));
+            obl.batteryHiList.Add(new LiplisBody("normal1_12.png", "b12.png", "b21.png", "b22.png", "b31.png", "b32.png", "", bdy));
             foreach (LiplisBody b in obl.normalList.Concat(obl.joyPList))
             {
                 for (int i = 1; i <= 6; i++)
@@ -151,7 +152,8 @@ namespace LiplisEditer.Tests
             Assert.Equal(merged, back.joyPList[0].body31);
             Assert.NotEqual(merged, back.joyPList[0].body32);
             Assert.False(File.Exists(bdy + "normal1_11.png"));
-            Assert.Equal(2, Directory.GetFiles(dir, "*.png").Length);
+            Assert.True(File.Exists(bdy + "normal1_12.png"));
+            Assert.Equal(3, Directory.GetFiles(dir, "*.png").Length);
         }
 
         [Fact]

@@ -84,7 +84,7 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void RecentProjectOpensAMissingFileLeavesTheWindowAndADamagedOneClosesIt()
+        public void RecentProjectOpensAMissingFileOrACutBodyXmlLeavesTheWindowAndADamagedOneClosesIt()
         {
             sta(() =>
             {
@@ -100,6 +100,14 @@ namespace LiplisEditer.Tests
 
                     Assert.False((bool)call(editor, "openProject", file + ".none"));
                     Assert.False(editor.IsDisposed);
+
+                    // 途中で切れた body.xml は開けず、そのまま残る
+                    string cut = newProject("Nono");
+                    string body = serialNoralisProject.loadObject(cut).projectSavePathXmlBody;
+                    Directory.CreateDirectory(Path.GetDirectoryName(body.Replace('\\', '/')));
+                    File.WriteAllText(body, "<define><height>300</height>");
+                    Assert.False((bool)call(editor, "openProject", cut));
+                    Assert.Equal("<define><height>300</height>", File.ReadAllText(body));
 
                     string bad = file.Replace("Lili.nlp", "bad.nlp");
                     File.WriteAllText(bad, "{\"projectName\":");

@@ -26,8 +26,8 @@ namespace LiplisEditer.Msg
         //================================
         public objNoralisBody(string path, string bodyDir)
         {
-            // Any failure while loading is swallowed, so a caller can get an object whose lists
-            // were filled only up to the step that threw.
+            // Any failure while loading is passed on to the caller, so no partly filled object is
+            // handed back.
             try {
                 //XMLのファイルからメッセージを取得する
                 xmlDoc = new XmlDocument();
@@ -58,9 +58,9 @@ namespace LiplisEditer.Msg
             }
             catch
             {
-                // Prints an empty line and carries on, so callers are never told that loading
-                // failed.
+                // Prints an empty line and rethrows, so callers are told that loading failed.
                 Console.WriteLine("");
+                throw;
             }
 
         }
@@ -369,8 +369,7 @@ namespace LiplisEditer.Msg
 
             // The result is never null; with no matching nodes it is returned empty.
             LstShufflableList<LiplisBody> myList = new LstShufflableList<LiplisBody>();
-            // Shared index into all seven result lists; it only moves forward after a body is
-            // added.
+            // Shared index into all seven result lists; it moves forward once per set.
             int i = 0;
             List<String> body11Rsl = new List<String>();
             List<String> body12Rsl = new List<String>();
@@ -425,8 +424,9 @@ namespace LiplisEditer.Msg
                 }
                 catch
                 {
-                    // continue skips the i++ below, so the index does not advance for a skipped
-                    // set.
+                    // The index is advanced before continue, so the next set reads the next
+                    // entries.
+                    i++;
                     continue;
                 }
                 i++;
@@ -1098,7 +1098,10 @@ namespace LiplisEditer.Msg
                 // below.
                 try
                 {
-                    File.Delete(delTarget);
+                    if (!isUsedOutsideEmotions(delTarget))
+                    {
+                        File.Delete(delTarget);
+                    }
                 }
                 catch
                 {
@@ -1109,6 +1112,25 @@ namespace LiplisEditer.Msg
                 body.setPathFromIdx(msgCmp.idx, compFileName);
             }
 
+        }
+
+        /// <summary>
+        /// True when a battery or sleep slot still refers to the given file.
+        /// </summary>
+        private bool isUsedOutsideEmotions(String filePath)
+        {
+            foreach (LstShufflableList<LiplisBody> list in new LstShufflableList<LiplisBody>[] { batteryHiList, batteryMidList, batteryLowList, sitdownList })
+            {
+                if (list == null) continue;
+                foreach (LiplisBody body in list)
+                {
+                    for (int idx = 1; idx <= 6; idx++)
+                    {
+                        if (body.bodyDir + body.getPathFromIdx(idx) == filePath) return true;
+                    }
+                }
+            }
+            return false;
         }
 
 
