@@ -2,6 +2,7 @@ using LiplisEditer.Msg;
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using Liplis.Utl;
 using System.Runtime.Serialization.Json;
@@ -25,7 +26,9 @@ namespace LiplisEditer.Ser
             {
                 using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
-                    objNoralisProject obj = (objNoralisProject)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(stream);
+                    var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                    formatter.Binder = new ProjectBinder();
+                    objNoralisProject obj = (objNoralisProject)formatter.Deserialize(stream);
                     obj.loadNewPath(Path.GetDirectoryName(fileName));
                     return obj;
                 }
@@ -33,6 +36,36 @@ namespace LiplisEditer.Ser
             catch (Exception)
             {
                 return loadJson(fileName);
+            }
+        }
+
+        private sealed class ProjectBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                if (t == null || !isAllowed(t))
+                {
+                    throw new System.Runtime.Serialization.SerializationException("許可されていない型: " + typeName);
+                }
+                return t;
+            }
+
+            private static bool isAllowed(Type t)
+            {
+                Assembly projectAsm = typeof(objNoralisProject).Assembly;
+                if (t.IsArray) return isAllowed(t.GetElementType());
+                if (t.IsGenericType)
+                {
+                    Type def = t.GetGenericTypeDefinition();
+                    bool defOk = def.Assembly == projectAsm
+                        || def == typeof(Nullable<>)
+                        || (def.Assembly == typeof(object).Assembly && def.Namespace == "System.Collections.Generic");
+                    return defOk && t.GetGenericArguments().All(isAllowed);
+                }
+                if (t.Assembly == projectAsm) return true;
+                return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal)
+                    || t == typeof(DateTime) || t == typeof(TimeSpan) || t == typeof(Guid);
             }
         }
 
