@@ -71,7 +71,7 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void Part4EmotionButtonsCopyTheEmotionAndDeleteIt()
+        public void BodyMapEmotionButtonsCopyTheEmotionAndDeleteIt()
         {
             sta(() =>
             {

@@ -1,5 +1,5 @@
 // STAND-IN for the desktop program's skin, which is not rebuilt here. The Windows debug job
-// (NoralisEditor.2.cs addWidget) only creates one from the built skin.xml and hands it to ViewDeskTop.
+// (NoralisEditor.BuildWindowsAndAndroid341.cs addWidget) only creates one from the built skin.xml and hands it to ViewDeskTop.
 namespace Liplis
 {
     public class Skin

@@ -1,5 +1,5 @@
 // STAND-IN for the desktop program's widget desk, which is not rebuilt here. The Windows debug job
-// (NoralisEditor.2.cs addWidget) calls only these members; they print what they were asked to do.
+// (NoralisEditor.BuildWindowsAndAndroid341.cs addWidget) calls only these members; they print what they were asked to do.
 using System;
 using System.Windows.Forms;
 
