@@ -82,24 +82,24 @@ namespace LiplisEditer.MainSystem
         /// </summary>
         public void InitWindow() {
             //Step1
-            PiclProjectStatus.Image = (Bitmap)Properties.Resources.btnOff;
+            PiclProjectStatus.Image = Properties.Resources.btnOff;
             // Every step is first reset to its "not done" look, so a reload shows only what the
             // latest status confirms.
             LblProjectStatus.Text = MSG_PROJECT_STAUS_UNFINISHED;
 
             //Step2
-            PicPackageUpload.Image=(Bitmap)Properties.Resources.btnOff;
+            PicPackageUpload.Image=Properties.Resources.btnOff;
             LblPackageUpload.Text = MSG_PACKAGE_UPLOAD_STATUS_NG;
             BtnServerClean.Enabled = false;
             BtnPackageUpload.Enabled = false;
 
             //Step3
-            PicPackageBuild.Image= (Bitmap)Properties.Resources.btnOff;
+            PicPackageBuild.Image= Properties.Resources.btnOff;
             LblPackageBuild.Text = MSG_PACKAGE_NOT_BUILD;
             BtnPackageBuild.Enabled = false;
 
             //Step4
-            PicApkGeneratedStatus.Image= (Bitmap)Properties.Resources.btnOff;
+            PicApkGeneratedStatus.Image= Properties.Resources.btnOff;
             LblApkGeneratedStatus.Text = MSG_APK_NOT_CREATE;
             PicQR.Image = null;
             LnkApkUrl.Text = "";
@@ -115,7 +115,7 @@ namespace LiplisEditer.MainSystem
             try
             {
                 //Step1
-                PiclProjectStatus.Image = (Bitmap)Properties.Resources.btnOn;
+                PiclProjectStatus.Image = Properties.Resources.btnOn;
                 LblProjectStatus.Text = MSG_PROJECT_STAUS_FINISHED;
                 BtnPackageUpload.Enabled = true;
 
@@ -124,7 +124,7 @@ namespace LiplisEditer.MainSystem
                 if (status.FileExists)
                 {
                     //Step2
-                    PicPackageUpload.Image = (Bitmap)Properties.Resources.btnOn;
+                    PicPackageUpload.Image = Properties.Resources.btnOn;
                     LblPackageUpload.Text = MSG_PACKAGE_UPLOAD_STATUS_OK;
                     BtnServerClean.Enabled = true;
 
@@ -135,12 +135,12 @@ namespace LiplisEditer.MainSystem
                 // BuildApkExists changes only the Step3 indicator and text. It enables no buttons.
                 if (status.BuildApkExists) {
                     //Step3
-                    PicPackageBuild.Image = (Bitmap)Properties.Resources.btnOn;
+                    PicPackageBuild.Image = Properties.Resources.btnOn;
                     LblPackageBuild.Text = MSG_PACKAGE_BUILD;
                 }
                 //Step4 
                 if (status.ReleaseApkExists) {
-                    PicApkGeneratedStatus.Image = (Bitmap)Properties.Resources.btnOn;
+                    PicApkGeneratedStatus.Image = Properties.Resources.btnOn;
                     LblApkGeneratedStatus.Text = MSG_APK_CREATED;
                     LnkApkUrl.Text = status.ApkUrl;
                     // PictureBox.Load fetches the image from the URL. A failure throws into the
