@@ -25,7 +25,7 @@ namespace LiplisEditer.MainSystem
             this.lblTitlePartsAndXmlIcoBattery0.Location = new System.Drawing.Point(3, 30);
             this.lblTitlePartsAndXmlIcoBattery0.Name = "lblTitlePartsAndXmlIcoBattery0";
             this.lblTitlePartsAndXmlIcoBattery0.Size = new System.Drawing.Size(44, 12);
-            this.lblTitlePartsAndXmlIcoBattery0.TabIndex = WM_SETREDRAW;
+            this.lblTitlePartsAndXmlIcoBattery0.TabIndex = 11;
             this.lblTitlePartsAndXmlIcoBattery0.Text = "アイコン";
             // 
             // toolStrip2
@@ -497,7 +497,7 @@ namespace LiplisEditer.MainSystem
             this.lblTitlePartsAndXmlIcoNext2.Location = new System.Drawing.Point(3, 45);
             this.lblTitlePartsAndXmlIcoNext2.Name = "lblTitlePartsAndXmlIcoNext2";
             this.lblTitlePartsAndXmlIcoNext2.Size = new System.Drawing.Size(55, 12);
-            this.lblTitlePartsAndXmlIcoNext2.TabIndex = WM_SETREDRAW;
+            this.lblTitlePartsAndXmlIcoNext2.TabIndex = 11;
             this.lblTitlePartsAndXmlIcoNext2.Text = "次の話題";
             // 
             // lblTitlePartsAndXmlIcoNext
@@ -572,7 +572,7 @@ namespace LiplisEditer.MainSystem
             this.lblTitlePartsAndXmlIcoSetting2.Location = new System.Drawing.Point(4, 45);
             this.lblTitlePartsAndXmlIcoSetting2.Name = "lblTitlePartsAndXmlIcoSetting2";
             this.lblTitlePartsAndXmlIcoSetting2.Size = new System.Drawing.Size(31, 12);
-            this.lblTitlePartsAndXmlIcoSetting2.TabIndex = WM_SETREDRAW;
+            this.lblTitlePartsAndXmlIcoSetting2.TabIndex = 11;
             this.lblTitlePartsAndXmlIcoSetting2.Text = "設定";
             // 
             // lblTitlePartsAndXmlIcoSetting
@@ -647,7 +647,7 @@ namespace LiplisEditer.MainSystem
             this.lblTitlePartsAndXmlIcoSleep2.Location = new System.Drawing.Point(4, 45);
             this.lblTitlePartsAndXmlIcoSleep2.Name = "lblTitlePartsAndXmlIcoSleep2";
             this.lblTitlePartsAndXmlIcoSleep2.Size = new System.Drawing.Size(50, 12);
-            this.lblTitlePartsAndXmlIcoSleep2.TabIndex = WM_SETREDRAW;
+            this.lblTitlePartsAndXmlIcoSleep2.TabIndex = 11;
             this.lblTitlePartsAndXmlIcoSleep2.Text = "おやすみ";
             // 
             // lblTitlePartsAndXmlIcoSleep
@@ -722,7 +722,7 @@ namespace LiplisEditer.MainSystem
             this.lblTitlePartsAndXmlIcoWaikUp2.Location = new System.Drawing.Point(4, 45);
             this.lblTitlePartsAndXmlIcoWaikUp2.Name = "lblTitlePartsAndXmlIcoWaikUp2";
             this.lblTitlePartsAndXmlIcoWaikUp2.Size = new System.Drawing.Size(70, 12);
-            this.lblTitlePartsAndXmlIcoWaikUp2.TabIndex = WM_SETREDRAW;
+            this.lblTitlePartsAndXmlIcoWaikUp2.TabIndex = 11;
             this.lblTitlePartsAndXmlIcoWaikUp2.Text = "ウェイクアップ";
             // 
             // lblTitlePartsAndXmlIcoWaikUp
@@ -797,7 +797,7 @@ namespace LiplisEditer.MainSystem
             this.lblTitlePartsAndXmlIcoLog2.Location = new System.Drawing.Point(2, 45);
             this.lblTitlePartsAndXmlIcoLog2.Name = "lblTitlePartsAndXmlIcoLog2";
             this.lblTitlePartsAndXmlIcoLog2.Size = new System.Drawing.Size(25, 12);
-            this.lblTitlePartsAndXmlIcoLog2.TabIndex = WM_SETREDRAW;
+            this.lblTitlePartsAndXmlIcoLog2.TabIndex = 11;
             this.lblTitlePartsAndXmlIcoLog2.Text = "ログ";
             // 
             // lblTitlePartsAndXmlIcoLog

@@ -356,7 +356,7 @@ namespace LiplisEditer.MainSystem
             this.pnlTitlePartsWinXmlIcoRss.Location = new System.Drawing.Point(215, 3);
             this.pnlTitlePartsWinXmlIcoRss.Name = "pnlTitlePartsWinXmlIcoRss";
             this.pnlTitlePartsWinXmlIcoRss.Size = new System.Drawing.Size(100, 150);
-            this.pnlTitlePartsWinXmlIcoRss.TabIndex = WM_SETREDRAW;
+            this.pnlTitlePartsWinXmlIcoRss.TabIndex = 11;
             // 
             // lblTitlePartsWinXmlIcoRss2
             // 

@@ -586,7 +586,7 @@ namespace LiplisEditer.MainSystem
 			this.cusCtlLabelGradational1.Location = new System.Drawing.Point(3, 3);
 			this.cusCtlLabelGradational1.Name = "cusCtlLabelGradational1";
 			this.cusCtlLabelGradational1.Size = new System.Drawing.Size(1250, 12);
-			this.cusCtlLabelGradational1.TabIndex = WM_SETREDRAW;
+			this.cusCtlLabelGradational1.TabIndex = 11;
 			this.cusCtlLabelGradational1.Text = "コンソール";
 			// 
 			// NoralisEditor

@@ -10,11 +10,6 @@ namespace LiplisEditer.MainSystem
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// WM_SETREDRAW の値です。
-        /// </summary>
-        private const int WM_SETREDRAW = 11;
-
-        /// <summary>
         /// 使用中のリソースをすべてクリーンアップします。
         /// </summary>
         /// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>

@@ -2354,7 +2354,7 @@ namespace LiplisEditer.MainSystem
             treeNode26.Text = "LiplisWeb";
             treeNode27.ImageIndex = 0;
             treeNode27.Name = "outputRoot";
-            treeNode27.StateImageIndex = WM_SETREDRAW;
+            treeNode27.StateImageIndex = 11;
             treeNode27.Text = "アウトプット";
             treeNode28.ImageIndex = 0;
             treeNode28.Name = "nodeToolTone";
