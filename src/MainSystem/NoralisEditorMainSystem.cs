@@ -481,9 +481,9 @@ namespace LiplisEditer.MainSystem{
         private bool loadProjectChat()
         {
             int i = 0;
-            string[] str;
-            string str2 = "";
-            string str3 = "";
+            string[] times;
+            string startTime = "";
+            string endTime = "";
             try
             {
                 this.olc = new objNoralisChat(noralisProject.projectSavePathXmlChat);
@@ -515,25 +515,25 @@ namespace LiplisEditer.MainSystem{
                     Application.DoEvents();
                     // A prerequisite is kept as "a,b". If it has fewer than two parts, both
                     // columns are left blank.
-                    str = this.olc.prerewuisteList[i].Split(new char[] { ',' });
+                    times = this.olc.prerewuisteList[i].Split(new char[] { ',' });
                     try
                     {
-                        str2 = str[0];
-                        str3 = str[1];
+                        startTime = times[0];
+                        endTime = times[1];
                     }
                     catch
                     {
-                        str2 = "";
-                        str3 = "";
+                        startTime = "";
+                        endTime = "";
                     }
-                    dgvKotei.Rows.Add(new Object[] { getWindowsResorce(this.olc.typeList[i]), getAndroidResorce(this.olc.typeList[i]), getChatTypeText(this.olc.typeList[i]), str2, str3, getChatEmotionText(this.olc.emotionList[i].ToString()), this.olc.discriptionList[i] });
+                    dgvKotei.Rows.Add(new Object[] { getWindowsResorce(this.olc.typeList[i]), getAndroidResorce(this.olc.typeList[i]), getChatTypeText(this.olc.typeList[i]), startTime, endTime, getChatEmotionText(this.olc.emotionList[i].ToString()), this.olc.discriptionList[i] });
                     i++;
                 }
                 this.dgvKotei.Visible = true;
                 this.txtChatXmlEdit.Text = "";
-                foreach (String str4 in LpsLiplisUtil.getTextFileText(this.noralisProject.projectSavePathXmlChat))
+                foreach (String line in LpsLiplisUtil.getTextFileText(this.noralisProject.projectSavePathXmlChat))
                 {
-                    this.txtChatXmlEdit.AppendText(str4 + Environment.NewLine);
+                    this.txtChatXmlEdit.AppendText(line + Environment.NewLine);
                 }
 
                 return true;
