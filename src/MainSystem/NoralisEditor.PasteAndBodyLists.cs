@@ -431,17 +431,17 @@ namespace LiplisEditer.MainSystem
 				this.popMessage("NoralisEditor", "コピー元と同じ感情にはコピーできません。");
 				return;
 			}
-			LstShufflableList<LiplisBody> liplisBodyListFromCode = this.obl.getLiplisBodyListFromCode(motoEmotion);
-			LstShufflableList<LiplisBody> liplisBodyListFromCode2 = this.obl.getLiplisBodyListFromCode(sakiEmotion);
+			LstShufflableList<LiplisBody> motoList = this.obl.getLiplisBodyListFromCode(motoEmotion);
+			LstShufflableList<LiplisBody> sakiList = this.obl.getLiplisBodyListFromCode(sakiEmotion);
 			// A null list means the code was not recognised, for example when the copy dialog
 			// returns no target.
-			if (liplisBodyListFromCode == null || liplisBodyListFromCode2 == null)
+			if (motoList == null || sakiList == null)
 			{
 				return;
 			}
-			foreach (LiplisBody cpBody in liplisBodyListFromCode)
+			foreach (LiplisBody cpBody in motoList)
 			{
-				new objNoralisCopyBody(this, cpBody, sakiEmotion, liplisBodyListFromCode2).commit();
+				new objNoralisCopyBody(this, cpBody, sakiEmotion, sakiList).commit();
 			}
 			// Rebuilding by code refreshes the target's grid, tree and panels to match its list
 			// after the commits.
