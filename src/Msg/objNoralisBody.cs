@@ -1121,7 +1121,6 @@ namespace LiplisEditer.Msg
         {
             foreach (LstShufflableList<LiplisBody> list in new LstShufflableList<LiplisBody>[] { batteryHiList, batteryMidList, batteryLowList, sitdownList })
             {
-                if (list == null) continue;
                 foreach (LiplisBody body in list)
                 {
                     for (int idx = 1; idx <= 6; idx++)
