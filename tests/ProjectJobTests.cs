@@ -84,7 +84,7 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void RecentProjectOpensAMissingFileOrACutBodyXmlLeavesTheWindowAndADamagedOneClosesIt()
+        public void RecentProjectOpensAMissingFileOrACutBodyXmlLeavesTheWindowAnOlderMinorVersionIsRecreatedAndADamagedOneClosesIt()
         {
             sta(() =>
             {
@@ -108,6 +108,14 @@ namespace LiplisEditer.Tests
                     File.WriteAllText(body, "<define><height>300</height>");
                     Assert.False((bool)call(editor, "openProject", cut));
                     Assert.Equal("<define><height>300</height>", File.ReadAllText(body));
+
+                    // 2.1 で保存したプロジェクトは作り直され、今のバージョンで保存される
+                    string older = newProject("Oldo");
+                    objNoralisProject o = serialNoralisProject.loadObject(older);
+                    o.version = "2.1.0.0";
+                    serialNoralisProject.saveObject(o);
+                    Assert.True((bool)call(editor, "openProject", older));
+                    Assert.True(serialNoralisProject.loadObject(older).isVersionLeast);
 
                     string bad = file.Replace("Lili.nlp", "bad.nlp");
                     File.WriteAllText(bad, "{\"projectName\":");

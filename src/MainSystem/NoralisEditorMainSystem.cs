@@ -259,7 +259,7 @@ namespace LiplisEditer.MainSystem{
                     {
                         //前から2つが一致していて、→ all
                         //前から3つ目がEditorの現在バージョンのそれより高くなければ→い素子で作成が可能かどうか確認
-                        if ((int.Parse(splitData[0]) == 2) && (int.Parse(splitData[0]) == 2) && (int.Parse(splitData[0]) <= 2))
+                        if ((int.Parse(splitData[0]) == 2) && (int.Parse(splitData[1]) == 2) && (int.Parse(splitData[2]) <= 2))
                         {
                             // If the in-place conversion fails, the editor window is closed, yet
                             // true is still returned to the caller.
