@@ -33,11 +33,15 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void DemoProjectIsCreatedInANewFolderAndOpened()
+        public void DemoProjectIsCreatedAndOpenedWithTheDemoPackageEvenWhereAnEarlierSkinAndStays()
         {
             sta(() =>
             {
                 string dir = Path.Combine(Path.GetTempPath(), "nlj-" + Guid.NewGuid().ToString("N"));
+                // 前のデモの skinAnd.xml が残るフォルダでも、パッケージと APK 名はデモのものになる
+                string skinAnd = new objNoralisProject("Lili", dir).projectSavePathXmlSkinAnd;
+                Directory.CreateDirectory(Path.GetDirectoryName(skinAnd.Replace('\\', '/')));
+                File.WriteAllText(skinAnd, "<map><string name=\"package\">little.pretty.foo</string><string name=\"apkName\">foo</string></map>");
                 using (NoralisEditor editor = new NoralisEditor())
                 {
                     System.Windows.Forms.Timer ok = answerDialogs(DialogResult.OK);
@@ -47,6 +51,7 @@ namespace LiplisEditer.Tests
                     Assert.Equal("NoralisEditor Lili", editor.Text);
                     Assert.True(File.Exists(Path.Combine(dir, "Lili", "Lili.nlp")));
                     Assert.Equal("little.pretty.Lili", editor.ossA.packageName);
+                    Assert.Equal("Lili", editor.ossA.apkName);
                     Assert.True(serialNoralisProject.loadObject(Path.Combine(dir, "Lili", "Lili.nlp")).flgDemo);
                 }
             });

@@ -161,8 +161,9 @@ namespace LiplisEditer.MainSystem{
                 // assigned after loadProjectFileLoad has already saved ossA.
                 ossA.packageName = "little.pretty." + projectName;
                 ossA.apkName = projectName;
-                // This reloads ossA from its XML file, which replaces the package and apk names
-                // just assigned unless they were saved first.
+                // They are saved before loadProjectSkinAnd reloads ossA from its XML file, so a
+                // skinAnd.xml already in the folder doesn't bring back its own names.
+                ossA.setPreferenceData();
                 loadProjectSkinAnd();
 
                 addInfomation(this.noralisProject.projectName + "を作成して開きました。");
