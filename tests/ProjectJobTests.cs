@@ -241,7 +241,7 @@ namespace LiplisEditer.Tests
         }
 
         [Fact]
-        public void ImportedToneFileReplacesTheToneAndADamagedChatFileIsRefused()
+        public void ImportedToneFileReplacesTheToneAFailedXlsDownloadSaysSoAndADamagedChatFileIsRefused()
         {
             sta(() =>
             {
@@ -261,6 +261,11 @@ namespace LiplisEditer.Tests
                     click(editor, "btnToneXmlImport_Click");
                     Assert.Equal(new[] { "だにゃ" }, editor.ot.afterList);
                     Assert.Equal("語尾変換", field<DataGridView>(editor, "dgvTone").Rows[0].Cells[0].Value);
+
+                    // ダウンロード元に届かないときは失敗と伝える
+                    pick = dir + "/toneSetting.xls";
+                    click(editor, "btnToneXmlXlsDown_Click");
+                    Assert.Equal("xlsファイルのダウンロードに失敗しました。", said);
 
                     editor.olc.nameList.Add("keep");
                     pick = dir + "/bad.xml";

@@ -894,7 +894,10 @@ namespace LiplisEditer.MainSystem {
           return;
         }
 
-        downLoadToneXml(f.FileName);
+        if (!downLoadToneXml(f.FileName)) {
+          popMessage("NoralisEditor", "xlsファイルのダウンロードに失敗しました。");
+          return;
+        }
         addInfomation("xlsファイルのダウンロードが完了しました。");
         popMessage("NoralisEditor", "xlsファイルのダウンロードが完了しました。");
       }
