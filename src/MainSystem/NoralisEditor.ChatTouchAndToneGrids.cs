@@ -925,11 +925,12 @@ namespace LiplisEditer.MainSystem {
           // DoEvents keeps the window responsive during a long paste.
           Application.DoEvents();
           // Each line is turned into a row by createDgvKoteiRow. Any failure, such as non-text
-          // clipboard data, is caught and ends the paste silently.
+          // clipboard data, is caught, ends the paste silently and shows the grid again.
           dgvKotei.Rows.Add(createDgvKoteiRow(col));
         }
         dgvKotei.Visible = true;
       } catch {
+        dgvKotei.Visible = true;
       }
     }
 

@@ -129,6 +129,7 @@ namespace LiplisEditer.MainSystem
 			}
 			catch
 			{
+				this.dgvTone.Visible = true;
 			}
 		}
 		/// <summary>
